@@ -1,0 +1,144 @@
+/*
+ * Supports a web component that lists payment instalments in a grid with three dynamic filter rows
+ * and per-column filters. Paging works by copying the on-screen filter variables into a parallel
+ * set of fields and working out the first record of the requested page. It then writes that offset
+ * to a prefixed hidden field and, in full Ajax mode, refreshes the grid with the on-screen
+ * variables. The other method runs before the page starts: it sets the date and program name that
+ * the refresh call also receives, and disables two input fields on the client.
+ */
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   public partial class wccuotas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// Moves the grid to page nPageNo, counted from 1; it always returns 0.
+      /// </summary>
+      protected int subgrid_gotopage( int nPageNo )
+      {
+         // Snapshots the first dynamic filter row: selector, operator, the single-value filters
+         // and the from/to pairs for the three date ranges.
+         AV247Wccuotasds_1_dynamicfiltersselector1 = AV60DynamicFiltersSelector1;
+         AV248Wccuotasds_2_dynamicfiltersoperator1 = AV61DynamicFiltersOperator1;
+         AV249Wccuotasds_3_corredorid1 = AV228CorredorId1;
+         AV250Wccuotasds_4_contratanterut1 = AV143ContratanteRut1;
+         AV251Wccuotasds_5_polizanumero1 = AV144PolizaNumero1;
+         AV252Wccuotasds_6_polizaendosonumeros1 = AV145PolizaEndosoNumeros1;
+         AV253Wccuotasds_7_planpagodocumentadofolio1 = AV146PlanPagoDocumentadoFolio1;
+         AV254Wccuotasds_8_polizavigenciadesde1 = AV155PolizaVigenciaDesde1;
+         AV255Wccuotasds_9_polizavigenciadesde_to1 = AV156PolizaVigenciaDesde_To1;
+         AV256Wccuotasds_10_polizavigenciahasta1 = AV157PolizaVigenciaHasta1;
+         AV257Wccuotasds_11_polizavigenciahasta_to1 = AV158PolizaVigenciaHasta_To1;
+         AV258Wccuotasds_12_planpagodetallevencimiento1 = AV159PlanPagoDetalleVencimiento1;
+         AV259Wccuotasds_13_planpagodetallevencimiento_to1 = AV160PlanPagoDetalleVencimiento_To1;
+         // Rows two and three also copy an enabled flag, which row one does not have.
+         AV260Wccuotasds_14_dynamicfiltersenabled2 = AV63DynamicFiltersEnabled2;
+         AV261Wccuotasds_15_dynamicfiltersselector2 = AV64DynamicFiltersSelector2;
+         AV262Wccuotasds_16_dynamicfiltersoperator2 = AV65DynamicFiltersOperator2;
+         AV263Wccuotasds_17_corredorid2 = AV229CorredorId2;
+         AV264Wccuotasds_18_contratanterut2 = AV147ContratanteRut2;
+         AV265Wccuotasds_19_polizanumero2 = AV148PolizaNumero2;
+         AV266Wccuotasds_20_polizaendosonumeros2 = AV149PolizaEndosoNumeros2;
+         AV267Wccuotasds_21_planpagodocumentadofolio2 = AV150PlanPagoDocumentadoFolio2;
+         AV268Wccuotasds_22_polizavigenciadesde2 = AV161PolizaVigenciaDesde2;
+         AV269Wccuotasds_23_polizavigenciadesde_to2 = AV162PolizaVigenciaDesde_To2;
+         AV270Wccuotasds_24_polizavigenciahasta2 = AV163PolizaVigenciaHasta2;
+         AV271Wccuotasds_25_polizavigenciahasta_to2 = AV164PolizaVigenciaHasta_To2;
+         AV272Wccuotasds_26_planpagodetallevencimiento2 = AV165PlanPagoDetalleVencimiento2;
+         AV273Wccuotasds_27_planpagodetallevencimiento_to2 = AV166PlanPagoDetalleVencimiento_To2;
+         AV274Wccuotasds_28_dynamicfiltersenabled3 = AV67DynamicFiltersEnabled3;
+         AV275Wccuotasds_29_dynamicfiltersselector3 = AV68DynamicFiltersSelector3;
+         AV276Wccuotasds_30_dynamicfiltersoperator3 = AV69DynamicFiltersOperator3;
+         AV277Wccuotasds_31_corredorid3 = AV230CorredorId3;
+         AV278Wccuotasds_32_contratanterut3 = AV151ContratanteRut3;
+         AV279Wccuotasds_33_polizanumero3 = AV152PolizaNumero3;
+         AV280Wccuotasds_34_polizaendosonumeros3 = AV153PolizaEndosoNumeros3;
+         AV281Wccuotasds_35_planpagodocumentadofolio3 = AV154PlanPagoDocumentadoFolio3;
+         AV282Wccuotasds_36_polizavigenciadesde3 = AV167PolizaVigenciaDesde3;
+         AV283Wccuotasds_37_polizavigenciadesde_to3 = AV168PolizaVigenciaDesde_To3;
+         AV284Wccuotasds_38_polizavigenciahasta3 = AV169PolizaVigenciaHasta3;
+         AV285Wccuotasds_39_polizavigenciahasta_to3 = AV170PolizaVigenciaHasta_To3;
+         AV286Wccuotasds_40_planpagodetallevencimiento3 = AV171PlanPagoDetalleVencimiento3;
+         AV287Wccuotasds_41_planpagodetallevencimiento_to3 = AV172PlanPagoDetalleVencimiento_To3;
+         // Column filters follow one of two patterns: a typed value with a _Sel selection, or a
+         // from/_to range.
+         AV288Wccuotasds_42_tfplanpagodocumentadofolio = AV83TFPlanPagoDocumentadoFolio;
+         AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
+         AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
+         AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
+         // These two targets use different names but follow the same value/_Sel pattern as their
+         // neighbours.
+         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
+         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
+         AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
+         AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
+         AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;
+         AV297Wccuotasds_51_tfcontratanterut_sel = AV108TFContratanteRut_Sel;
+         AV298Wccuotasds_52_tfplanpagodetallevencimiento = AV111TFPlanPagoDetalleVencimiento;
+         AV299Wccuotasds_53_tfplanpagodetallevencimiento_to = AV112TFPlanPagoDetalleVencimiento_To;
+         AV300Wccuotasds_54_tfvigenciapoliza = AV135TFVigenciaPoliza;
+         AV301Wccuotasds_55_tfvigenciapoliza_sel = AV136TFVigenciaPoliza_Sel;
+         AV302Wccuotasds_56_tfmonedaplanpagocodigo = AV177TFMonedaPlanPagoCodigo;
+         AV303Wccuotasds_57_tfmonedaplanpagocodigo_sel = AV178TFMonedaPlanPagoCodigo_Sel;
+         AV304Wccuotasds_58_tfplanpagodetallevalor = AV181TFPlanPagoDetalleValor;
+         AV305Wccuotasds_59_tfplanpagodetallevalor_to = AV182TFPlanPagoDetalleValor_To;
+         AV306Wccuotasds_60_tfplanpagomonto = AV103TFPlanPagoMonto;
+         AV307Wccuotasds_61_tfplanpagomonto_to = AV104TFPlanPagoMonto_To;
+         AV308Wccuotasds_62_tffechapago = AV221TFFechaPago;
+         AV309Wccuotasds_63_tffechapago_to = AV222TFFechaPago_To;
+         AV310Wccuotasds_64_tffacturafoliotributario = AV204TFFacturaFolioTributario;
+         AV311Wccuotasds_65_tffacturafoliotributario_sel = AV205TFFacturaFolioTributario_Sel;
+         // Page n starts after n-1 full pages; for example, with 10 records per page, page 3
+         // starts at record 20.
+         if ( nPageNo > 0 )
+         {
+            GRID_nFirstRecordOnPage = (long)(subGrid_fnc_Recordsperpage( )*(nPageNo-1));
+         }
+         else
+         {
+            // A zero or negative page number goes back to the first record instead of producing a
+            // negative offset.
+            GRID_nFirstRecordOnPage = 0;
+         }
+         // Sends the offset to the client under the component's prefix, as a whole number of up to
+         // 15 digits with leading spaces trimmed, so 20 is sent as "20".
+         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         // The grid is redrawn only in full Ajax mode; otherwise only the hidden field and the
+         // hashes below are sent.
+         if ( isFullAjaxMode( ) )
+         {
+            // Receives the original on-screen variables, not the Wccuotasds copies made above,
+            // together with the ordering, grid state, program name, date and prefix.
+            gxgrGrid_refresh( subGrid_Rows, AV60DynamicFiltersSelector1, AV61DynamicFiltersOperator1, AV228CorredorId1, AV143ContratanteRut1, AV144PolizaNumero1, AV145PolizaEndosoNumeros1, AV146PlanPagoDocumentadoFolio1, AV155PolizaVigenciaDesde1, AV156PolizaVigenciaDesde_To1, AV157PolizaVigenciaHasta1, AV158PolizaVigenciaHasta_To1, AV159PlanPagoDetalleVencimiento1, AV160PlanPagoDetalleVencimiento_To1, AV64DynamicFiltersSelector2, AV65DynamicFiltersOperator2, AV229CorredorId2, AV147ContratanteRut2, AV148PolizaNumero2, AV149PolizaEndosoNumeros2, AV150PlanPagoDocumentadoFolio2, AV161PolizaVigenciaDesde2, AV162PolizaVigenciaDesde_To2, AV163PolizaVigenciaHasta2, AV164PolizaVigenciaHasta_To2, AV165PlanPagoDetalleVencimiento2, AV166PlanPagoDetalleVencimiento_To2, AV68DynamicFiltersSelector3, AV69DynamicFiltersOperator3, AV230CorredorId3, AV151ContratanteRut3, AV152PolizaNumero3, AV153PolizaEndosoNumeros3, AV154PlanPagoDocumentadoFolio3, AV167PolizaVigenciaDesde3, AV168PolizaVigenciaDesde_To3, AV169PolizaVigenciaHasta3, AV170PolizaVigenciaHasta_To3, AV171PlanPagoDetalleVencimiento3, AV172PlanPagoDetalleVencimiento_To3, AV142CorredorId, AV35ManageFiltersExecutionStep, AV63DynamicFiltersEnabled2, AV67DynamicFiltersEnabled3, AV28ColumnsSelector, AV83TFPlanPagoDocumentadoFolio, AV84TFPlanPagoDocumentadoFolio_Sel, AV87TFPolizaNumero, AV88TFPolizaNumero_Sel, AV185TFCuotasVSTotalCuotas, AV186TFCuotasVSTotalCuotas_Sel, AV99TFContratanteNombreCompleto, AV100TFContratanteNombreCompleto_Sel, AV107TFContratanteRut, AV108TFContratanteRut_Sel, AV111TFPlanPagoDetalleVencimiento, AV112TFPlanPagoDetalleVencimiento_To, AV135TFVigenciaPoliza, AV136TFVigenciaPoliza_Sel, AV177TFMonedaPlanPagoCodigo, AV178TFMonedaPlanPagoCodigo_Sel, AV181TFPlanPagoDetalleValor, AV182TFPlanPagoDetalleValor_To, AV103TFPlanPagoMonto, AV104TFPlanPagoMonto_To, AV221TFFechaPago, AV222TFFechaPago_To, AV204TFFacturaFolioTributario, AV205TFFacturaFolioTributario_Sel, AV314Pgmname, AV57OrderedBy, AV58OrderedDsc, AV208cEstado, AV173TotPlanPagoMonto, AV11GridState, AV72DynamicFiltersIgnoreFirst, AV71DynamicFiltersRemoving, Gx_date, sPrefix) ;
+         }
+         // Runs after the hidden field has been written, so the hashes are sent after the new
+         // offset.
+         send_integrity_footer_hashes( );
+         return 0;
+      }
+
+      protected void before_start_formulas( )
+      {
+         // The date comes from the request context, and the same value is later passed to the grid
+         // refresh.
+         Gx_date = DateTimeUtil.Today( context);
+         // The grid refresh receives this fixed program name as one of its arguments.
+         AV314Pgmname = "wccuotas";
+         // Clears any error code left on the context before the page starts.
+         context.Gx_err = 0;
+         // A value of 0 means disabled; AssignProp sends it to the client as the string "0" under
+         // the component's prefix.
+         edtavTesoreriapagofoliocomprobante_Enabled = 0;
+         // For this field, the last argument depends on the bGXsfl_244_Refreshing flag, whereas
+         // the call below always passes true.
+         AssignProp(sPrefix, false, edtavTesoreriapagofoliocomprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavTesoreriapagofoliocomprobante_Enabled), 5, 0), !bGXsfl_244_Refreshing);
+         edtavTotvalueplanpagomonto_Enabled = 0;
+         AssignProp(sPrefix, false, edtavTotvalueplanpagomonto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavTotvalueplanpagomonto_Enabled), 5, 0), true);
+      }
+
+   }
+
+}
