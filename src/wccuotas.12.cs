@@ -435,6 +435,13 @@ namespace GeneXus.Programs
          AV207URL = "";
          GXt_char10 = "";
          ucDdo_managefilters = new GXUserControl();
+         cmbavDynamicfiltersselector1 = new GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GXCombobox();
+         cmbavDynamicfiltersselector2 = new GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GXCombobox();
+         cmbavDynamicfiltersselector3 = new GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GXCombobox();
+         cmbTipoPresentacion = new GXCombobox();
          Ddo_managefilters_Caption = "";
          // The prefix and middle labels of the three dynamic filter rows get empty Jsonclick
          // strings. So do the range middle-text labels, one for each of the three date filters

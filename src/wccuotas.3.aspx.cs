@@ -269,228 +269,82 @@ namespace GeneXus.Programs
 		/// Broker id values for dynamic filter rows 1, 2 and 3, each copied into the matching
 		/// Wccuotasds_ field below.
 		/// </summary>
-		private long AV228CorredorId1;
-		private long AV229CorredorId2;
-		private long AV230CorredorId3;
 		/// <summary>
 		/// Targets of the filter copy. Each takes the value of its matching filter field at the
 		/// start of both paging methods.
 		/// </summary>
-		private long AV249Wccuotasds_3_corredorid1;
-		private long AV263Wccuotasds_17_corredorid2;
-		private long AV277Wccuotasds_31_corredorid3;
 		/// <summary>
 		/// Amount ranges for the column filters: instalment value and plan amount, each as a lower
 		/// bound and a _To upper bound. Like the others, they are copied into the Wccuotasds_
 		/// decimals below.
 		/// </summary>
-		private decimal AV181TFPlanPagoDetalleValor;
-		private decimal AV182TFPlanPagoDetalleValor_To;
-		private decimal AV103TFPlanPagoMonto;
-		private decimal AV104TFPlanPagoMonto_To;
-		private decimal AV304Wccuotasds_58_tfplanpagodetallevalor;
-		private decimal AV305Wccuotasds_59_tfplanpagodetallevalor_to;
-		private decimal AV306Wccuotasds_60_tfplanpagomonto;
-		private decimal AV307Wccuotasds_61_tfplanpagomonto_to;
 		/// <summary>
 		/// Passed to the grid refresh alongside the filters. Neither paging method reads or changes
 		/// it.
 		/// </summary>
-		private decimal AV173TotPlanPagoMonto;
 		/// <summary>
 		/// Comparison operator for each dynamic filter row, paired with the selector string of the
 		/// same row.
 		/// </summary>
-		private short AV61DynamicFiltersOperator1;
-		private short AV65DynamicFiltersOperator2;
-		private short AV69DynamicFiltersOperator3;
 		/// <summary>
 		/// Passed unchanged to the grid refresh, together with the ordering fields AV57OrderedBy
 		/// and AV58OrderedDsc.
 		/// </summary>
-		private short AV35ManageFiltersExecutionStep;
-		private short AV57OrderedBy;
-		private short AV248Wccuotasds_2_dynamicfiltersoperator1;
-		private short AV262Wccuotasds_16_dynamicfiltersoperator2;
-		private short AV276Wccuotasds_30_dynamicfiltersoperator3;
 		/// <summary>
 		/// First argument of the grid refresh in both methods. The page size used for the offset
 		/// arithmetic comes from subGrid_fnc_Recordsperpage instead.
 		/// </summary>
-		private int subGrid_Rows;
-		private long AV142CorredorId;
 		/// <summary>
 		/// Zero-based offset of the first row on the current page. Both methods write it and then
 		/// mirror it into the prefixed hidden field, and valid values stay at 0 or above.
 		/// </summary>
-		private long GRID_nFirstRecordOnPage;
 		/// <summary>
 		/// Total number of matching records, filled by subGrid_fnc_Recordcount in lastpage before
 		/// the last-page offset is derived from it.
 		/// </summary>
-		private long GRID_nRecordCount;
 		/// <summary>
 		/// Prepended to the hidden field name and passed as the last argument of the refresh, so
 		/// names written by this component carry its prefix.
 		/// </summary>
-		private string sPrefix;
-		private string AV314Pgmname;
 		/// <summary>
 		/// Policy number values of the three dynamic filter rows, kept as strings.
 		/// </summary>
-		private string AV144PolizaNumero1;
-		private string AV148PolizaNumero2;
-		private string AV152PolizaNumero3;
-		private string AV251Wccuotasds_5_polizanumero1;
-		private string AV265Wccuotasds_19_polizanumero2;
-		private string AV279Wccuotasds_33_polizanumero3;
 		/// <summary>
 		/// Per-row selector string and text-valued filters: client RUT, endorsement numbers and
 		/// documented folio for rows 1 to 3.
 		/// </summary>
-		private string AV60DynamicFiltersSelector1;
-		private string AV143ContratanteRut1;
-		private string AV145PolizaEndosoNumeros1;
-		private string AV146PlanPagoDocumentadoFolio1;
-		private string AV64DynamicFiltersSelector2;
-		private string AV147ContratanteRut2;
-		private string AV149PolizaEndosoNumeros2;
-		private string AV150PlanPagoDocumentadoFolio2;
-		private string AV68DynamicFiltersSelector3;
-		private string AV151ContratanteRut3;
-		private string AV153PolizaEndosoNumeros3;
-		private string AV154PlanPagoDocumentadoFolio3;
 		/// <summary>
 		/// Column filters stored in pairs, a free-text value and a _Sel selection. Both members of
 		/// each pair are copied and passed to the refresh.
 		/// </summary>
-		private string AV83TFPlanPagoDocumentadoFolio;
-		private string AV84TFPlanPagoDocumentadoFolio_Sel;
-		private string AV87TFPolizaNumero;
-		private string AV88TFPolizaNumero_Sel;
-		private string AV185TFCuotasVSTotalCuotas;
-		private string AV186TFCuotasVSTotalCuotas_Sel;
-		private string AV99TFContratanteNombreCompleto;
-		private string AV100TFContratanteNombreCompleto_Sel;
-		private string AV107TFContratanteRut;
-		private string AV108TFContratanteRut_Sel;
-		private string AV135TFVigenciaPoliza;
-		private string AV136TFVigenciaPoliza_Sel;
-		private string AV177TFMonedaPlanPagoCodigo;
-		private string AV178TFMonedaPlanPagoCodigo_Sel;
-		private string AV204TFFacturaFolioTributario;
-		private string AV205TFFacturaFolioTributario_Sel;
 		/// <summary>
 		/// String targets of the filter copy, one for each string filter above. The
 		/// instalments-versus-total pair is held in the queryFilter fields instead.
 		/// </summary>
-		private string AV247Wccuotasds_1_dynamicfiltersselector1;
-		private string AV250Wccuotasds_4_contratanterut1;
-		private string AV252Wccuotasds_6_polizaendosonumeros1;
-		private string AV253Wccuotasds_7_planpagodocumentadofolio1;
-		private string AV261Wccuotasds_15_dynamicfiltersselector2;
-		private string AV264Wccuotasds_18_contratanterut2;
-		private string AV266Wccuotasds_20_polizaendosonumeros2;
-		private string AV267Wccuotasds_21_planpagodocumentadofolio2;
-		private string AV275Wccuotasds_29_dynamicfiltersselector3;
-		private string AV278Wccuotasds_32_contratanterut3;
-		private string AV280Wccuotasds_34_polizaendosonumeros3;
-		private string AV281Wccuotasds_35_planpagodocumentadofolio3;
-		private string AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel;
-		private string AV288Wccuotasds_42_tfplanpagodocumentadofolio;
-		private string AV291Wccuotasds_45_tfpolizanumero_sel;
-		private string AV290Wccuotasds_44_tfpolizanumero;
-		private string queryFilterInstallmentsVsTotalInstallmentsSel;
-		private string queryFilterInstallmentsVsTotalInstallments;
-		private string AV295Wccuotasds_49_tfcontratantenombrecompleto_sel;
-		private string AV294Wccuotasds_48_tfcontratantenombrecompleto;
-		private string AV297Wccuotasds_51_tfcontratanterut_sel;
-		private string AV296Wccuotasds_50_tfcontratanterut;
-		private string AV301Wccuotasds_55_tfvigenciapoliza_sel;
-		private string AV300Wccuotasds_54_tfvigenciapoliza;
-		private string AV303Wccuotasds_57_tfmonedaplanpagocodigo_sel;
-		private string AV302Wccuotasds_56_tfmonedaplanpagocodigo;
-		private string AV311Wccuotasds_65_tffacturafoliotributario_sel;
-		private string AV310Wccuotasds_64_tffacturafoliotributario;
 		/// <summary>
 		/// Date ranges for the dynamic filter rows. Each field has a _To partner that holds the
 		/// upper bound, covering policy validity start, validity end and instalment due date for
 		/// each of the three rows.
 		/// </summary>
-		private DateTime AV155PolizaVigenciaDesde1;
-		private DateTime AV156PolizaVigenciaDesde_To1;
-		private DateTime AV157PolizaVigenciaHasta1;
-		private DateTime AV158PolizaVigenciaHasta_To1;
-		private DateTime AV159PlanPagoDetalleVencimiento1;
-		private DateTime AV160PlanPagoDetalleVencimiento_To1;
-		private DateTime AV161PolizaVigenciaDesde2;
-		private DateTime AV162PolizaVigenciaDesde_To2;
-		private DateTime AV163PolizaVigenciaHasta2;
-		private DateTime AV164PolizaVigenciaHasta_To2;
-		private DateTime AV165PlanPagoDetalleVencimiento2;
-		private DateTime AV166PlanPagoDetalleVencimiento_To2;
-		private DateTime AV167PolizaVigenciaDesde3;
-		private DateTime AV168PolizaVigenciaDesde_To3;
-		private DateTime AV169PolizaVigenciaHasta3;
-		private DateTime AV170PolizaVigenciaHasta_To3;
-		private DateTime AV171PlanPagoDetalleVencimiento3;
-		private DateTime AV172PlanPagoDetalleVencimiento_To3;
 		/// <summary>
 		/// Date-range column filters for due date and payment date, each with a _To upper bound.
 		/// </summary>
-		private DateTime AV111TFPlanPagoDetalleVencimiento;
-		private DateTime AV112TFPlanPagoDetalleVencimiento_To;
-		private DateTime AV221TFFechaPago;
-		private DateTime AV222TFFechaPago_To;
 		/// <summary>
 		/// Passed as the second-to-last argument of the refresh. Neither paging method sets it.
 		/// </summary>
-		private DateTime Gx_date;
 		/// <summary>
 		/// DateTime targets of the filter copy, one for each date field above.
 		/// </summary>
-		private DateTime AV254Wccuotasds_8_polizavigenciadesde1;
-		private DateTime AV255Wccuotasds_9_polizavigenciadesde_to1;
-		private DateTime AV256Wccuotasds_10_polizavigenciahasta1;
-		private DateTime AV257Wccuotasds_11_polizavigenciahasta_to1;
-		private DateTime AV258Wccuotasds_12_planpagodetallevencimiento1;
-		private DateTime AV259Wccuotasds_13_planpagodetallevencimiento_to1;
-		private DateTime AV268Wccuotasds_22_polizavigenciadesde2;
-		private DateTime AV269Wccuotasds_23_polizavigenciadesde_to2;
-		private DateTime AV270Wccuotasds_24_polizavigenciahasta2;
-		private DateTime AV271Wccuotasds_25_polizavigenciahasta_to2;
-		private DateTime AV272Wccuotasds_26_planpagodetallevencimiento2;
-		private DateTime AV273Wccuotasds_27_planpagodetallevencimiento_to2;
-		private DateTime AV282Wccuotasds_36_polizavigenciadesde3;
-		private DateTime AV283Wccuotasds_37_polizavigenciadesde_to3;
-		private DateTime AV284Wccuotasds_38_polizavigenciahasta3;
-		private DateTime AV285Wccuotasds_39_polizavigenciahasta_to3;
-		private DateTime AV286Wccuotasds_40_planpagodetallevencimiento3;
-		private DateTime AV287Wccuotasds_41_planpagodetallevencimiento_to3;
-		private DateTime AV298Wccuotasds_52_tfplanpagodetallevencimiento;
-		private DateTime AV299Wccuotasds_53_tfplanpagodetallevencimiento_to;
-		private DateTime AV308Wccuotasds_62_tffechapago;
-		private DateTime AV309Wccuotasds_63_tffechapago_to;
 		/// <summary>
 		/// Enabled flags exist only for dynamic filter rows 2 and 3; row 1 has no such flag among
 		/// these fields. The last two flags are passed to the refresh after AV11GridState.
 		/// </summary>
-		private bool AV63DynamicFiltersEnabled2;
-		private bool AV67DynamicFiltersEnabled3;
-		private bool AV58OrderedDsc;
-		private bool AV72DynamicFiltersIgnoreFirst;
-		private bool AV71DynamicFiltersRemoving;
-		private bool AV260Wccuotasds_14_dynamicfiltersenabled2;
-		private bool AV274Wccuotasds_28_dynamicfiltersenabled3;
 		/// <summary>
 		/// Collection of strings passed to the refresh between the ordering flag and the total
 		/// amount. Neither paging method reads or changes it.
 		/// </summary>
-		private GxSimpleCollection<string> AV208cEstado;
 		/// <summary>
 		/// Grid state and column selection are handed unchanged to the refresh in both methods.
 		/// </summary>
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV11GridState;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV28ColumnsSelector;
 	}
 }

@@ -266,8 +266,8 @@ namespace GeneXus.Programs {
          AssignAttri(sPrefix, false, "AV43GridCurrentPage", StringUtil.LTrimStr( (decimal)(AV43GridCurrentPage), 10, 0));
          AV44GridPageCount = subGrid_fnc_Pagecount( );
          AssignAttri(sPrefix, false, "AV44GridPageCount", StringUtil.LTrimStr( (decimal)(AV44GridPageCount), 10, 0));
-         /* Execute user subroutine: 'GXASSIGNADVANCEDSEARCH' */
-         S212 ();
+         /* Execute user subroutine: 'LOADTOTALS' (sums the zeroed total) */
+         ComputeInstallmentTotal ();
          if (returnInSub) return;
          // Every header class listed gets "hidden-xs". PolizaNumero, PlanPagoMonto and the two
          // button columns get no header class here.
@@ -351,8 +351,8 @@ namespace GeneXus.Programs {
          AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
          AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
          AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
-         AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas;
-         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel;
+         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
+         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
          AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
          AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;

@@ -19,63 +19,6 @@ using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
    public partial class wccuotas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      short AV61DynamicFiltersOperator1 ;
-      short AV65DynamicFiltersOperator2 ;
-      short AV69DynamicFiltersOperator3 ;
-      int imgAdddynamicfilters1_Visible ;
-      int imgRemovedynamicfilters1_Visible ;
-      int imgAdddynamicfilters2_Visible ;
-      int imgRemovedynamicfilters2_Visible ;
-      long AV228CorredorId1 ;
-      long AV229CorredorId2 ;
-      long AV230CorredorId3 ;
-      String sPrefix ;
-      String lblJsdynamicfilters_Internalname ;
-      String lblJsdynamicfilters_Caption ;
-      String tblTabledynamicfilters_Internalname ;
-      String imgAdddynamicfilters1_Internalname ;
-      String imgRemovedynamicfilters1_Internalname ;
-      String imgAdddynamicfilters2_Internalname ;
-      String imgRemovedynamicfilters2_Internalname ;
-      DateTime AV155PolizaVigenciaDesde1 ;
-      DateTime AV156PolizaVigenciaDesde_To1 ;
-      DateTime AV157PolizaVigenciaHasta1 ;
-      DateTime AV158PolizaVigenciaHasta_To1 ;
-      DateTime AV159PlanPagoDetalleVencimiento1 ;
-      DateTime AV160PlanPagoDetalleVencimiento_To1 ;
-      DateTime AV161PolizaVigenciaDesde2 ;
-      DateTime AV162PolizaVigenciaDesde_To2 ;
-      DateTime AV163PolizaVigenciaHasta2 ;
-      DateTime AV164PolizaVigenciaHasta_To2 ;
-      DateTime AV165PlanPagoDetalleVencimiento2 ;
-      DateTime AV166PlanPagoDetalleVencimiento_To2 ;
-      DateTime AV167PolizaVigenciaDesde3 ;
-      DateTime AV168PolizaVigenciaDesde_To3 ;
-      DateTime AV169PolizaVigenciaHasta3 ;
-      DateTime AV170PolizaVigenciaHasta_To3 ;
-      DateTime AV171PlanPagoDetalleVencimiento3 ;
-      DateTime AV172PlanPagoDetalleVencimiento_To3 ;
-      bool AV63DynamicFiltersEnabled2 ;
-      bool AV67DynamicFiltersEnabled3 ;
-      bool AV71DynamicFiltersRemoving ;
-      bool returnInSub ;
-      String AV144PolizaNumero1 ;
-      String AV148PolizaNumero2 ;
-      String AV152PolizaNumero3 ;
-      String AV60DynamicFiltersSelector1 ;
-      String AV143ContratanteRut1 ;
-      String AV145PolizaEndosoNumeros1 ;
-      String AV146PlanPagoDocumentadoFolio1 ;
-      String AV64DynamicFiltersSelector2 ;
-      String AV147ContratanteRut2 ;
-      String AV149PolizaEndosoNumeros2 ;
-      String AV150PlanPagoDocumentadoFolio2 ;
-      String AV68DynamicFiltersSelector3 ;
-      String AV151ContratanteRut3 ;
-      String AV153PolizaEndosoNumeros3 ;
-      String AV154PlanPagoDocumentadoFolio3 ;
-      GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV11GridState ;
-      GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV56GridStateDynamicFilter ;
       /// <summary>
       /// Restores up to three dynamic filter rows from AV11GridState into the screen variables and
       /// pushes each value to the client with AssignAttri or AssignProp. Entries past the third are

@@ -9,95 +9,6 @@ namespace GeneXus.Programs
 {
 	public partial class wccuotas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		private short AV61DynamicFiltersOperator1 ;
-		private short AV65DynamicFiltersOperator2 ;
-		private short AV69DynamicFiltersOperator3 ;
-		private short AV57OrderedBy ;
-		private short wbStart ;
-		private int subGrid_Rows ;
-		private int Gridpaginationbar_Rowsperpageselectedvalue ;
-		private int edtFechaPago_Visible ;
-		private int edtavBtncuponpago_Visible ;
-		private int edtavEstadocuenta_Visible ;
-		private int edtFacturaFolioTributario_Visible ;
-		private int AV42PageToGo ;
-		private long GRID_nCurrentRecord ;
-		private decimal AV181TFPlanPagoDetalleValor ;
-		private decimal AV182TFPlanPagoDetalleValor_To ;
-		private decimal AV103TFPlanPagoMonto ;
-		private decimal AV104TFPlanPagoMonto_To ;
-		private string Gridpaginationbar_Selectedpage ;
-		private string Ddo_grid_Activeeventkey ;
-		private string Ddo_grid_Selectedvalue_get ;
-		private string Ddo_grid_Filteredtextto_get ;
-		private string Ddo_grid_Filteredtext_get ;
-		private string Ddo_grid_Selectedcolumn ;
-		private string Ddo_gridcolumnsselector_Columnsselectorvalues ;
-		private string sPrefix ;
-		private string edtavTesoreriapagofoliocomprobante_Internalname ;
-		private string edtavBtncuponpago_Class ;
-		private string edtPlanPagoDocumentadoFolio_Columnclass ;
-		private string edtPolizaNumero_Columnclass ;
-		private string edtCuotasVSTotalCuotas_Columnclass ;
-		private string edtContratanteNombreCompleto_Columnclass ;
-		private string edtContratanteRut_Columnclass ;
-		private string edtPlanPagoDetalleVencimiento_Columnclass ;
-		private string edtVigenciaPoliza_Columnclass ;
-		private string edtMonedaPlanPagoCodigo_Columnclass ;
-		private string edtPlanPagoDetalleValor_Columnclass ;
-		private string edtPlanPagoMonto_Columnclass ;
-		private string edtavTesoreriapagofoliocomprobante_Columnclass ;
-		private string edtFechaPago_Columnclass ;
-		private string edtavBtncuponpago_Columnclass ;
-		private string edtavBtncuponpago_Tooltiptext ;
-		private string edtavEstadocuenta_Columnclass ;
-		private string edtavEstadocuenta_Tooltiptext ;
-		private string edtFacturaFolioTributario_Columnclass ;
-		private string edtavBtncuponpago_Internalname ;
-		private string edtavEstadocuenta_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
-		private DateTime AV111TFPlanPagoDetalleVencimiento ;
-		private DateTime AV112TFPlanPagoDetalleVencimiento_To ;
-		private DateTime AV221TFFechaPago ;
-		private DateTime AV222TFFechaPago_To ;
-		private bool AV58OrderedDsc ;
-		private bool returnInSub ;
-		private string AV16ColumnsSelectorXML ;
-		private string AV83TFPlanPagoDocumentadoFolio ;
-		private string AV84TFPlanPagoDocumentadoFolio_Sel ;
-		private string AV87TFPolizaNumero ;
-		private string AV88TFPolizaNumero_Sel ;
-		private string AV185TFCuotasVSTotalCuotas ;
-		private string AV186TFCuotasVSTotalCuotas_Sel ;
-		private string AV99TFContratanteNombreCompleto ;
-		private string AV100TFContratanteNombreCompleto_Sel ;
-		private string AV107TFContratanteRut ;
-		private string AV108TFContratanteRut_Sel ;
-		private string AV135TFVigenciaPoliza ;
-		private string AV136TFVigenciaPoliza_Sel ;
-		private string AV177TFMonedaPlanPagoCodigo ;
-		private string AV178TFMonedaPlanPagoCodigo_Sel ;
-		private string AV204TFFacturaFolioTributario ;
-		private string AV205TFFacturaFolioTributario_Sel ;
-		private string A19Estado ;
-		private string AV214TesoreriaPagoFolioComprobante ;
-		private string A128TesoreriaPagoFolioComprobante ;
-		private string A160EstadoComprobantePago ;
-		private string A156FacturaFolioTributario ;
-		private string AV312Btncuponpago_GXI ;
-		private string AV313Estadocuenta_GXI ;
-		private string AV213btnCuponPago ;
-		private string AV215EstadoCuenta ;
-		private GXWebRow GridRow ;
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
-		private GxSimpleCollection<string> AV208cEstado ;
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV39ManageFiltersData ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV11GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV28ColumnsSelector ;
 		private bool bGXsfl_244_Refreshing=false ;
 		protected void E122A2( )
 		{
@@ -305,7 +216,7 @@ namespace GeneXus.Programs
 					}
 					else
 					{
-						if ( ( StringUtil.StrCmp(A19Estado, "En Curso") == 0 ) )
+						if ( ( StringUtil.StrCmp(A19Estado, "En curso") == 0 ) )
 						{
 							edtPlanPagoDocumentadoFolio_Columnclass = "WWColumn WWColumnWarning hidden-xs WWColumnWarningFirstColumn";
 							edtPolizaNumero_Columnclass = "WWColumn WWColumnWarning";

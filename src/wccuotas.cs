@@ -652,6 +652,9 @@ namespace GeneXus.Programs
 		short gxcookieaux ;
 		int Gridpaginationbar_Pagestoshow ;
 		int subGrid_Islastpage ;
+		int nGXsfl_244_idx=1 ;
+		String sGXsfl_244_idx="0001" ;
+		int nRC_GXsfl_244 ;
 		int subGrid_Backcolor ;
 		int edtavBtncuponpago_Enabled ;
 		int edtavEstadocuenta_Enabled ;

@@ -16,9 +16,6 @@ using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.Security;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.portalcorredores;
-using GeneXus.Programs.portalcorredores.k2bcommon;
-using GeneXus.Programs.portalcorredores.k2bcontroller;
 namespace GeneXus.Programs {
    public partial class wccuotas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -41,3 +41,70 @@ public static class Portal
       }
    }
 }
+
+/// <summary>The site (web/web.config and the program's assemblies) hosted in this process as ASP.NET hosts it.</summary>
+public class Site : MarshalByRefObject
+{
+   private static Site site;
+   private string cookie = "";
+
+   public static Site Host()
+   {
+      if (site != null)
+         return site;
+      string root = AppDomain.CurrentDomain.BaseDirectory, repo = root;
+      while (!File.Exists(Path.Combine(repo, "web", "web.config")))
+         repo = Path.GetDirectoryName(repo);
+      string folder = Path.Combine(Portal.Folder, "site");
+      Directory.CreateDirectory(Path.Combine(folder, "bin"));
+      File.Copy(Path.Combine(repo, "web", "web.config"), Path.Combine(folder, "web.config"), true);
+      foreach (string dll in Directory.GetFiles(root, "*.dll"))
+         File.Copy(dll, Path.Combine(folder, "bin", Path.GetFileName(dll)), true);
+      return site = (Site)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Site), "/", folder);
+   }
+
+   /// <summary>GETs the page with the session cookie of the earlier requests; a redirect is followed.</summary>
+   public string Get(string page, string query)
+   {
+      StringWriter body = new StringWriter();
+      Worker worker = new Worker(page, query, body, cookie);
+      System.Web.HttpRuntime.ProcessRequest(worker);
+      if (worker.SetCookie != null)
+         cookie = worker.SetCookie.Split(';')[0];
+      if (worker.Location != null)
+      {
+         string[] target = worker.Location.TrimStart('/').Split(new[] { '?' }, 2);
+         return Get(target[0], target.Length > 1 ? target[1] : "");
+      }
+      return body.ToString();
+   }
+
+   public override object InitializeLifetimeService() { return null; }
+
+   private class Worker : System.Web.Hosting.SimpleWorkerRequest
+   {
+      private readonly string cookie;
+      public string SetCookie, Location;
+
+      public Worker(string page, string query, TextWriter output, string cookie) : base(page, query, output) { this.cookie = cookie; }
+
+      public override string GetKnownRequestHeader(int index)
+      {
+         return index == HeaderCookie && cookie != "" ? cookie : base.GetKnownRequestHeader(index);
+      }
+
+      public override void SendKnownResponseHeader(int index, string value)
+      {
+         if (index == HeaderLocation) Location = value;
+         if (index == HeaderSetCookie) SetCookie = value;
+         base.SendKnownResponseHeader(index, value);
+      }
+
+      public override void SendUnknownResponseHeader(string name, string value)
+      {
+         if (name == "Set-Cookie" && value.StartsWith("ASP.NET_SessionId")) SetCookie = value;
+         if (name == "Location") Location = value;
+         base.SendUnknownResponseHeader(name, value);
+      }
+   }
+}

@@ -19,6 +19,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
       public SdtWWPContext( IGxContext context ) : base(context)
       {
       }
+
+      public string gxTpr_Username { get; set; } = "";
    }
 
 }

@@ -25,7 +25,7 @@ namespace GeneXus.Configuration
 
 namespace GeneXus.Application
 {
-   public interface IGxContext
+   public partial interface IGxContext
    {
       int Gx_err { get; set; }
       IGxSession GetSession();
@@ -34,7 +34,7 @@ namespace GeneXus.Application
       void CloseConnections();
    }
 
-   public class GxContext : IGxContext
+   public partial class GxContext : IGxContext
    {
       private IGxSession session;
       private SqliteConnection connection;

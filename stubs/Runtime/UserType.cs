@@ -53,6 +53,8 @@ namespace GeneXus.Utils
             Json.Load(this, obj);
       }
 
+      public string ToJSonString() { return Json.Save(this).ToString(Newtonsoft.Json.Formatting.None); }
+
       /// <summary>Loads the members from XML whose root element holds one element a member; empty text loads nothing.</summary>
       public void FromXml(string xml, object messages, string name, string nameSpace)
       {
@@ -112,6 +114,8 @@ namespace GeneXus.Utils
          if (array != null)
             Json.LoadList(this, array);
       }
+
+      public string ToJSonString() { return Json.SaveList(this).ToString(Newtonsoft.Json.Formatting.None); }
    }
 
    /// <summary>A 1-based list of plain values.</summary>

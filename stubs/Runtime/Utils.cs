@@ -2,6 +2,8 @@
 using System;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
@@ -41,7 +43,58 @@ namespace GeneXus.Utils
 
       public static string RTrim(string text) { return (text ?? "").TrimEnd(' '); }
 
+      public static string LTrim(string text) { return (text ?? "").TrimStart(' '); }
+
+      public static string Trim(string text) { return (text ?? "").Trim(' '); }
+
+      /// <summary>0 when the texts are equal (case-sensitive), else their ordinal difference.</summary>
+      public static int StrCmp(string a, string b) { return string.CompareOrdinal(a ?? "", b ?? ""); }
+
+      public static string StringReplace(string text, string oldText, string newText) { return (text ?? "").Replace(oldText, newText); }
+
+      public static string Concat(string first, string second, string separator) { return first + separator + second; }
+
+      public static string PadL(string text, int length, string pad) { return (text ?? "").PadLeft(length, pad[0]); }
+
+      public static bool StrToBool(string text)
+      {
+         text = Trim(text);
+         return text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "1";
+      }
+
+      /// <summary>Str with the given decimal and thousands separators.</summary>
+      public static string NToC(decimal value, int length, int decimals, string decimalSep, string thousandSep)
+      {
+         string text = Math.Round(value, decimals, MidpointRounding.AwayFromZero)
+            .ToString((thousandSep != "" ? "#,##0" : "0") + (decimals > 0 ? "." + new string('0', decimals) : ""), CultureInfo.InvariantCulture)
+            .Replace(",", "\u0001").Replace(".", decimalSep).Replace("\u0001", thousandSep);
+         return text.PadLeft(length);
+      }
+
       public static int Len(string text) { return (text ?? "").Length; }
+   }
+
+   public static class NumberUtil
+   {
+      /// <summary>The number at the start of the text, with the given decimal separator; 0 when there is none.</summary>
+      public static decimal Val(string text, string decimalSep)
+      {
+         Match number = Regex.Match((text ?? "").Trim().Replace(decimalSep, "."), @"^[-+]?\d*(\.\d*)?");
+         decimal value;
+         return decimal.TryParse(number.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
+      }
+
+      public static decimal Int(decimal value) { return Math.Truncate(value); }
+   }
+
+   public static class DateTimeUtil
+   {
+      public static DateTime Today(IGxContext context) { return DateTime.Today; }
+   }
+
+   public static class GXDbFile
+   {
+      public static string PathToUrl(string path) { return path; }
    }
 
    public static class GXUtil
