@@ -32,4 +32,14 @@ public class PageTests
       Assert.DoesNotContain("<td id=", Open("999", "&estado=Vencidas"));
       Assert.Contains("Total: 0", Open("7", ""));
    }
+
+   [Fact]
+   public void RowsAreStyledByTheirState()
+   {
+      string page = Open("7", "&estado=Pagadas&estado=En%20curso");
+      Assert.Equal(9, Regex.Matches(page, "<td id=\"POLIZANUMERO_").Count);
+      Assert.Equal(5, Regex.Matches(page, "POLIZANUMERO_\\d+\" class=\"WWColumn WWColumnInfo\"").Count);
+      Assert.Equal(4, Regex.Matches(page, "POLIZANUMERO_\\d+\" class=\"WWColumn WWColumnWarning\"").Count);
+      Assert.Contains(">Fecha pago<", page);
+   }
 }

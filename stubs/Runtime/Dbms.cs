@@ -4,7 +4,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
-using System.Text;
+using System.Collections.Generic;
 
 namespace GeneXus.Data
 {
@@ -15,44 +15,22 @@ namespace GeneXus.Data
 
    public class GxDbmsUtils
    {
-      private readonly GxSqlServer dbms;
-
       public GxDbmsUtils(GxSqlServer dbms)
       {
-         this.dbms = dbms;
       }
 
       /// <summary>
       /// prefix + the values as single-quoted SQL literals (a quote doubled), comma-separated, +
       /// postfix. For example {"Vencidas", "Por vencer"} with "[Estado] IN (" and ")" gives
-      /// [Estado] IN ('Vencidas', 'Por vencer'). An empty or missing list gives prefix + postfix,
-      /// "[Estado] IN ()", which SQLite accepts and which matches no row; a null value gives NULL.
+      /// [Estado] IN ('Vencidas', 'Por vencer'). An empty list gives "[Estado] IN ()", which SQLite
+      /// accepts and which matches no row.
       /// </summary>
       public string ValueList(IList values, string prefix, string postfix)
       {
-         StringBuilder text = new StringBuilder(prefix);
-         if (values != null)
-         {
-            bool first = true;
-            foreach (object value in values)
-            {
-               if (!first)
-                  text.Append(", ");
-               first = false;
-               text.Append(Literal(value));
-            }
-         }
-         return text.Append(postfix).ToString();
-      }
-
-      private static string Literal(object value)
-      {
-         if (value == null)
-            return "NULL";
-         string text = value is DateTime date
-            ? date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
-            : Convert.ToString(value, CultureInfo.InvariantCulture);
-         return "'" + text.Replace("'", "''") + "'";
+         List<string> literals = new List<string>();
+         foreach (object value in values)
+            literals.Add("'" + Convert.ToString(value, CultureInfo.InvariantCulture).Replace("'", "''") + "'");
+         return prefix + string.Join(", ", literals) + postfix;
       }
    }
 }
