@@ -80,21 +80,13 @@ namespace GeneXus.Utils
    }
 
    /// <summary>A 1-based list of SDTs.</summary>
-   public class GXBaseCollection<T> : CollectionBase, IGxCollection where T : GxUserType
+   public class GXBaseCollection<T> : GxSimpleCollection<T> where T : GxUserType
    {
-      private readonly IGxContext context;
       private readonly string elementName;
 
-      public GXBaseCollection(IGxContext context, string elementName, string nameSpace)
-      {
-         this.context = context;
-         this.elementName = elementName;
-      }
+      public GXBaseCollection(IGxContext context, string elementName, string nameSpace) { this.elementName = elementName; }
 
-      Type IGxCollection.ItemType { get { return typeof(T); } }
-      string IGxCollection.ElementName { get { return elementName; } }
-
-      public object Item(int index) { return InnerList[index - 1]; }
+      internal override string ElementName { get { return elementName; } }
 
       /// <summary>Adds the item at the 1-based index; 0 adds it at the end.</summary>
       public void Add(T item, int index)
@@ -105,16 +97,6 @@ namespace GeneXus.Utils
             InnerList.Insert(index - 1, item);
       }
 
-      public void FromJSonString(string json, object messages)
-      {
-         Clear();
-         JArray array;
-         try { array = JToken.Parse(json ?? "") as JArray; }
-         catch (JsonException) { return; }
-         if (array != null)
-            Json.LoadList(this, array);
-      }
-
       public string ToJSonString() { return Json.SaveList(this).ToString(Newtonsoft.Json.Formatting.None); }
    }
 
@@ -122,11 +104,11 @@ namespace GeneXus.Utils
    public class GxSimpleCollection<T> : CollectionBase, IGxCollection
    {
       Type IGxCollection.ItemType { get { return typeof(T); } }
-      string IGxCollection.ElementName { get { return "item"; } }
+      string IGxCollection.ElementName { get { return ElementName; } }
+
+      internal virtual string ElementName { get { return "item"; } }
 
       public object Item(int index) { return InnerList[index - 1]; }
-
-      public void Add(T item) { InnerList.Add(item); }
 
       /// <summary>Loads the values from a JSON array; anything else leaves the list empty.</summary>
       public void FromJSonString(string json, object messages)
