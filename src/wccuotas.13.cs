@@ -24,9 +24,54 @@ namespace GeneXus.Programs {
          initialize_properties( ) ;
          PA2A2( ) ;
          STRUP2A0( ) ;
+         EVT2A2( ) ;
          RenderHtmlOpenForm2A2( ) ;
          WE2A2( ) ;
          cleanup( ) ;
+      }
+
+      /// <summary>
+      /// Runs the handler of the posted event (_EventName, which STRUP2A0 reads into sXEvt) when
+      /// the posted values are valid, with the states the page was drawn with (vCESTADO) as its
+      /// input. An unknown or empty event runs nothing: the page is drawn again.
+      /// </summary>
+      protected void EVT2A2( )
+      {
+         sEvt = sXEvt;
+         ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vCESTADO"), AV208cEstado);
+         if ( ! wbErr )
+         {
+            if ( StringUtil.StrCmp(sEvt, sPrefix+"GRIDPAGINATIONBAR.CHANGEPAGE") == 0 )
+            {
+               E122A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, sPrefix+"GRIDPAGINATIONBAR.CHANGEROWSPERPAGE") == 0 )
+            {
+               E132A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, sPrefix+"DDO_GRID.ONOPTIONCLICKED") == 0 )
+            {
+               E142A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, sPrefix+"DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED") == 0 )
+            {
+               E152A2 ();
+            }
+         }
+         sEvt = "";
+      }
+
+      /// <summary>
+      /// Loads and draws the grid. A refresh that a handler asks for while it runs is the one that
+      /// follows the event (WE2A2), so that a request loads and draws the grid once, with the
+      /// state the handler left.
+      /// </summary>
+      protected void RF2A2( )
+      {
+         if ( StringUtil.Len( sEvt) == 0 )
+         {
+            RefreshGrid( ) ;
+         }
       }
 
       protected void RenderHtmlOpenForm2A2( )
@@ -151,6 +196,7 @@ namespace GeneXus.Programs {
          ucDdo_managefilters.SetProperty("Caption", Ddo_managefilters_Caption);
          ucDdo_managefilters.SetProperty("Tooltip", Ddo_managefilters_Tooltip);
          ucDdo_managefilters.SetProperty("Cls", Ddo_managefilters_Cls);
+         ucDdo_managefilters.SetProperty("Dropdownoptionsdata", AV39ManageFiltersData.ToJSonString());
          ucDdo_managefilters.Render(context, "dvelop.gxbootstrap.ddoregular", Ddo_managefilters_Internalname, sPrefix+"DDO_MANAGEFILTERSContainer");
          cmbavDynamicfiltersselector1.CurrentValue = StringUtil.RTrim( AV60DynamicFiltersSelector1);
          cmbavDynamicfiltersselector2.CurrentValue = StringUtil.RTrim( AV64DynamicFiltersSelector2);
@@ -190,21 +236,48 @@ namespace GeneXus.Programs {
          GxWebStd.gx_single_line_edit( context, edtavTotvalueplanpagomonto_Internalname, AV174TotValuePlanPagoMonto, 1, 0, "AttributeTotalizer") ;
          GxWebStd.gx_div_end( context) ;
          ucGridpaginationbar.SetProperty("Class", Gridpaginationbar_Class);
-         ucGridpaginationbar.SetProperty("Caption", StringUtil.StringReplace( StringUtil.StringReplace( Gridpaginationbar_Caption, "<CURRENT_PAGE>", StringUtil.LTrimStr( (decimal)(AV43GridCurrentPage), 10, 0)), "<TOTAL_PAGES>", StringUtil.LTrimStr( (decimal)(AV44GridPageCount), 10, 0)));
-         ucGridpaginationbar.SetProperty("Selectedpage", "");
-         ucGridpaginationbar.SetProperty("Rowsperpageselectedvalue", Gridpaginationbar_Rowsperpageselectedvalue);
+         ucGridpaginationbar.SetProperty("Showfirst", Gridpaginationbar_Showfirst);
+         ucGridpaginationbar.SetProperty("Showprevious", Gridpaginationbar_Showprevious);
+         ucGridpaginationbar.SetProperty("Shownext", Gridpaginationbar_Shownext);
+         ucGridpaginationbar.SetProperty("Showlast", Gridpaginationbar_Showlast);
+         ucGridpaginationbar.SetProperty("Pagestoshow", Gridpaginationbar_Pagestoshow);
+         ucGridpaginationbar.SetProperty("Pagingbuttonsposition", Gridpaginationbar_Pagingbuttonsposition);
+         ucGridpaginationbar.SetProperty("Pagingcaptionposition", Gridpaginationbar_Pagingcaptionposition);
+         ucGridpaginationbar.SetProperty("Emptygridclass", Gridpaginationbar_Emptygridclass);
+         ucGridpaginationbar.SetProperty("Rowsperpageselector", Gridpaginationbar_Rowsperpageselector);
+         ucGridpaginationbar.SetProperty("Rowsperpageselectedvalue", subGrid_Rows);
          ucGridpaginationbar.SetProperty("Rowsperpageoptions", Gridpaginationbar_Rowsperpageoptions);
+         ucGridpaginationbar.SetProperty("Previous", Gridpaginationbar_Previous);
+         ucGridpaginationbar.SetProperty("Next", Gridpaginationbar_Next);
+         ucGridpaginationbar.SetProperty("Caption", Gridpaginationbar_Caption);
+         ucGridpaginationbar.SetProperty("Emptygridcaption", Gridpaginationbar_Emptygridcaption);
+         ucGridpaginationbar.SetProperty("Rowsperpagecaption", Gridpaginationbar_Rowsperpagecaption);
+         ucGridpaginationbar.SetProperty("Currentpage", AV43GridCurrentPage);
+         ucGridpaginationbar.SetProperty("Pagecount", AV44GridPageCount);
          ucGridpaginationbar.Render(context, "dvelop.dvpaginationbar", Gridpaginationbar_Internalname, sPrefix+"GRIDPAGINATIONBARContainer");
          ucDdo_grid.SetProperty("Caption", Ddo_grid_Caption);
-         ucDdo_grid.SetProperty("Gridinternalname", Ddo_grid_Gridinternalname);
-         ucDdo_grid.SetProperty("Columnids", Ddo_grid_Columnids);
-         ucDdo_grid.SetProperty("Sortedstatus", Ddo_grid_Sortedstatus);
-         ucDdo_grid.SetProperty("Selectedvalue_set", Ddo_grid_Selectedvalue_set);
          ucDdo_grid.SetProperty("Filteredtext_set", Ddo_grid_Filteredtext_set);
          ucDdo_grid.SetProperty("Filteredtextto_set", Ddo_grid_Filteredtextto_set);
+         ucDdo_grid.SetProperty("Selectedvalue_set", Ddo_grid_Selectedvalue_set);
+         ucDdo_grid.SetProperty("Gridinternalname", Ddo_grid_Gridinternalname);
+         ucDdo_grid.SetProperty("Columnids", Ddo_grid_Columnids);
+         ucDdo_grid.SetProperty("Columnssortvalues", Ddo_grid_Columnssortvalues);
+         ucDdo_grid.SetProperty("Includesortasc", Ddo_grid_Includesortasc);
+         ucDdo_grid.SetProperty("Sortedstatus", Ddo_grid_Sortedstatus);
+         ucDdo_grid.SetProperty("Includefilter", Ddo_grid_Includefilter);
+         ucDdo_grid.SetProperty("Filtertype", Ddo_grid_Filtertype);
+         ucDdo_grid.SetProperty("Filterisrange", Ddo_grid_Filterisrange);
+         ucDdo_grid.SetProperty("Includedatalist", Ddo_grid_Includedatalist);
+         ucDdo_grid.SetProperty("Datalisttype", Ddo_grid_Datalisttype);
+         ucDdo_grid.SetProperty("Datalistproc", Ddo_grid_Datalistproc);
          ucDdo_grid.Render(context, "dvelop.gxbootstrap.ddogridtitlesettingsm", Ddo_grid_Internalname, sPrefix+"DDO_GRIDContainer");
          ucDdo_gridcolumnsselector.SetProperty("Caption", Ddo_gridcolumnsselector_Caption);
+         ucDdo_gridcolumnsselector.SetProperty("Tooltip", Ddo_gridcolumnsselector_Tooltip);
+         ucDdo_gridcolumnsselector.SetProperty("Cls", Ddo_gridcolumnsselector_Cls);
+         ucDdo_gridcolumnsselector.SetProperty("Dropdownoptionstype", Ddo_gridcolumnsselector_Dropdownoptionstype);
          ucDdo_gridcolumnsselector.SetProperty("Titlecontrolidtoreplace", Ddo_gridcolumnsselector_Titlecontrolidtoreplace);
+         ucDdo_gridcolumnsselector.SetProperty("Updatebuttontext", Ddo_gridcolumnsselector_Updatebuttontext);
+         ucDdo_gridcolumnsselector.SetProperty("Columnsselectorvalues", AV28ColumnsSelector.ToJSonString());
          ucDdo_gridcolumnsselector.Render(context, "dvelop.gxbootstrap.ddogridcolumnsselector", Ddo_gridcolumnsselector_Internalname, sPrefix+"DDO_GRIDCOLUMNSSELECTORContainer");
          GxWebStd.gx_div_end( context) ;
       }
@@ -338,6 +411,7 @@ namespace GeneXus.Programs {
       {
          GxWebStd.gx_hidden_field( context, sPrefix+"vPGMNAME", StringUtil.RTrim( AV314Pgmname));
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vPGMNAME", GetSecureSignedToken( sPrefix, StringUtil.RTrim( context.localUtil.Format( AV314Pgmname, "")), context));
+         context.httpAjaxContext.ajax_rsp_assign_hidden_sdt(sPrefix+"vCESTADO", AV208cEstado);
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vCESTADO", GetSecureSignedToken( sPrefix, AV208cEstado, context));
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vTOTPLANPAGOMONTO", GetSecureSignedToken( sPrefix, context.localUtil.Format( AV173TotPlanPagoMonto, "ZZZ,ZZZ,ZZZ,ZZ9.99"), context));
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vTODAY", GetSecureSignedToken( sPrefix, Gx_date, context));

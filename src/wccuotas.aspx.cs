@@ -211,10 +211,10 @@ namespace GeneXus.Programs
          initialize_formulas( ) ;
          GxWebStd.set_html_headers( context, 0, "", "");
          E292A2 ();
-         // The record counter is reset so that RefreshGrid counts rows from the start of the current
+         // The record counter is reset so that RF2A2 counts rows from the start of the current
          // page.
          GRID_nCurrentRecord = 0;
-         RefreshGrid( ) ;
+         RF2A2( ) ;
          // The key is read again from the cookie both before and after the footer hashes are sent.
          // This keeps GXKey at the session value no matter what the footer code leaves in it.
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( )) ;
@@ -327,7 +327,7 @@ namespace GeneXus.Programs
          // Hashes for the key values are written before the grid is rendered. Footer hashes follow
          // only in full ajax mode.
          send_integrity_hashes( ) ;
-         RefreshGrid( ) ;
+         RF2A2( ) ;
          if ( isFullAjaxMode( ) )
          {
             send_integrity_footer_hashes( ) ;

@@ -16,9 +16,9 @@ public class PageTests
       string page = Open("7", "&estado=Vencidas&estado=Por%20vencer");
       Assert.Equal(10, Regex.Matches(page, "<td id=\"POLIZANUMERO_").Count);
       Assert.Contains("Total: 3,457,130", page);
-      Assert.Contains("Página 1 de 3", page);
+      Assert.Contains("Página 1 de 3", System.Web.HttpUtility.HtmlDecode(page));
       Assert.Contains("WWColumn WWColumnDanger", page);
-      Assert.DoesNotContain(">Fecha pago<", page);
+      Assert.DoesNotContain(">Fecha pago</th>", page);
       using (SqliteConnection db = new SqliteConnection("Data Source=" + Portal.Database))
       {
          db.Open();
@@ -40,6 +40,6 @@ public class PageTests
       Assert.Equal(9, Regex.Matches(page, "<td id=\"POLIZANUMERO_").Count);
       Assert.Equal(5, Regex.Matches(page, "POLIZANUMERO_\\d+\" class=\"WWColumn WWColumnInfo\"").Count);
       Assert.Equal(4, Regex.Matches(page, "POLIZANUMERO_\\d+\" class=\"WWColumn WWColumnWarning\"").Count);
-      Assert.Contains(">Fecha pago<", page);
+      Assert.Contains(">Fecha pago</th>", page);
    }
 }

@@ -1,10 +1,10 @@
 // Stand-in for the generator's web runtime: the web component base (an ASP.NET handler), the web
 // controls, the locale helpers and the few security helpers the program calls. Pages are plain HTML
 // drawn on the server in one pass; a request is a GET that draws the page, or a full POST of the
-// page's form fields (plus _EventName) that runs an event and draws the page again. There is no
-// client script: what the program sends to the client through Ajax calls has nothing to do here,
-// since the next draw shows the same values from the component's fields. A user control is drawn
-// as a plain container of its properties.
+// page's form fields (plus _EventName) that runs an event and draws the page again. What the
+// program sends to the client through Ajax calls has nothing to do here, since the next draw shows
+// the same values from the component's fields. A user control is drawn as plain HTML that posts
+// its events, with a few lines of inline script at most.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -92,6 +92,15 @@ namespace GeneXus.Application
       {
          { "GXM_faildate", "Fecha inválida en %1" },
          { "GXM_badnum", "Número inválido" },
+         { "WWP_PagingPreviousCaption", "Anterior" },
+         { "WWP_PagingNextCaption", "Siguiente" },
+         { "WWP_PagingEmptyGridCaption", "No hay registros" },
+         { "WWP_PagingRowsPerPage", "Filas por página" },
+         { "WWP_Rows5", "5" },
+         { "WWP_Rows10", "10" },
+         { "WWP_Rows20", "20" },
+         { "WWP_Rows50", "50" },
+         { "WWP_ColumnsSelectorButton", "Actualizar" },
       };
 
       /// <summary>The text of a message id, its %1.. filled with the arguments.</summary>

@@ -1,11 +1,13 @@
 // Stand-in for the generator's web controls: combo boxes, user controls, the grid and its rows and
-// columns, drawn as plain HTML. A user control is drawn as a plain container of its properties,
-// each an input named <control>_<property> so that it is posted back with the form.
+// columns, drawn as plain HTML. A user control is drawn as plain HTML that posts its events (the
+// DVelop controls' scripts are not rebuilt), its properties kept as hidden fields of the form.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Web;
 using GeneXus.Application;
+using GeneXus.Utils;
 using Newtonsoft.Json.Linq;
 
 namespace GeneXus.WebControls
@@ -60,15 +62,166 @@ namespace GeneXus.WebControls
          properties.Add(new KeyValuePair<string, string>(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)));
       }
 
-      /// <summary>Draws the control as a container of its properties, and forgets them.</summary>
+      /// <summary>
+      /// Draws the control and forgets its properties. The properties become hidden fields of the
+      /// form, named control_Property, so that they are posted back; then the control draws what a
+      /// person uses of it, whose buttons fill the fields its event reads and post the form with
+      /// _EventName = control.EVENT.
+      /// </summary>
       public void Render(IGxContext context, string type, string internalName, string containerName)
       {
-         context.WriteHtmlText("<fieldset id=\"" + containerName + "\" class=\"UserControl\" data-type=\"" + type + "\"><legend>" + internalName + "</legend>");
+         Dictionary<string, string> p = new Dictionary<string, string>();
          foreach (KeyValuePair<string, string> property in properties)
-            context.WriteHtmlText("<label>" + property.Key + " <input name=\"" + internalName + "_" + property.Key + "\" value=\"" +
-                                  HttpUtility.HtmlAttributeEncode(property.Value) + "\"/></label> ");
-         context.WriteHtmlText("</fieldset>\n");
+            p[property.Key] = property.Value;
          properties.Clear();
+         StringBuilder html = new StringBuilder("<div id=\"" + containerName + "\" class=\"UserControl\" data-type=\"" + type + "\">\n");
+         if (type == "dvelop.dvpaginationbar")
+            PaginationBar(context, internalName, p, html);
+         else if (type == "dvelop.gxbootstrap.ddogridtitlesettingsm")
+            ColumnOptions(internalName, p, html);
+         else if (type == "dvelop.gxbootstrap.ddogridcolumnsselector")
+            ColumnsSelector(context, internalName, p, html);
+         else if (type == "dvelop.gxbootstrap.ddoregular")
+            OptionsMenu(internalName, p, html);
+         foreach (KeyValuePair<string, string> property in p)
+            GxWebStd.gx_hidden_field(context, internalName + "_" + property.Key, property.Value);
+         context.WriteHtmlText(html.Append("</div>\n").ToString());
+      }
+
+      /// <summary>Caption with the page, Previous, the page numbers around it and Next, and the rows-per-page choice.</summary>
+      private static void PaginationBar(IGxContext context, string name, Dictionary<string, string> p, StringBuilder html)
+      {
+         int current = (int)NumberUtil.Val(Get(p, "Currentpage"), ".");
+         int count = (int)NumberUtil.Val(Get(p, "Pagecount"), ".");
+         p["Selectedpage"] = "";
+         html.Append("<span class=\"PaginationBarCaption\">" + HttpUtility.HtmlEncode(count == 0 ? context.GetMessage(Get(p, "Emptygridcaption")) :
+            Get(p, "Caption").Replace("<CURRENT_PAGE>", current.ToString()).Replace("<TOTAL_PAGES>", count.ToString())) + "</span>\n");
+         string changePage = name + ".CHANGEPAGE";
+         if (StringUtil.StrToBool(Get(p, "Showprevious")) && current > 1)
+            html.Append(Button(context.GetMessage(Get(p, "Previous")), changePage, Fill(name + "_Selectedpage", "'Previous'"), true));
+         int shown = Math.Max(1, (int)NumberUtil.Val(Get(p, "Pagestoshow"), "."));
+         int last = Math.Min(count, Math.Max(current - shown / 2, 1) + shown - 1);
+         for (int page = Math.Max(1, last - shown + 1); page <= last; page++)
+            html.Append(Button(page.ToString(), changePage, Fill(name + "_Selectedpage", "'" + page + "'"), page != current));
+         if (StringUtil.StrToBool(Get(p, "Shownext")) && current < count)
+            html.Append(Button(context.GetMessage(Get(p, "Next")), changePage, Fill(name + "_Selectedpage", "'Next'"), true));
+         if (StringUtil.StrToBool(Get(p, "Rowsperpageselector")))
+         {
+            string selected = Get(p, "Rowsperpageselectedvalue");
+            p.Remove("Rowsperpageselectedvalue");
+            html.Append("<label>" + HttpUtility.HtmlEncode(context.GetMessage(Get(p, "Rowsperpagecaption"))) + " <select name=\"" + name +
+                        "_Rowsperpageselectedvalue\" onchange=\"this.nextElementSibling.click()\">");
+            foreach (string option in Get(p, "Rowsperpageoptions").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+               string[] parts = option.Split(':');
+               html.Append("<option value=\"" + parts[0] + "\"" + (parts[0] == selected ? " selected" : "") + ">" +
+                           HttpUtility.HtmlEncode(context.GetMessage(parts[parts.Length - 1])) + "</option>");
+            }
+            html.Append("</select>" + Button("OK", name + ".CHANGEROWSPERPAGE", "", true) + "</label>\n");
+         }
+      }
+
+      /// <summary>
+      /// The options of each column of Columnids: sort ascending and descending, the filter text
+      /// (from and to for a range) and the value to select, with the values set. A date range's
+      /// inputs are the page's auxiliary dates of the column, vDDO_COLUMNAUXDATE[TO], which the
+      /// page checks when posted.
+      /// </summary>
+      private static void ColumnOptions(string name, Dictionary<string, string> p, StringBuilder html)
+      {
+         foreach (string field in new[] { "Activeeventkey", "Selectedcolumn", "Selectedvalue_get", "Filteredtext_get", "Filteredtextto_get" })
+            p[field] = "";
+         string[] ids = Get(p, "Columnids").Split('|'), sortValues = Get(p, "Columnssortvalues").Split('|'), types = Get(p, "Filtertype").Split('|'),
+                  ranges = Get(p, "Filterisrange").Split('|'), lists = Get(p, "Includedatalist").Split('|'), values = Get(p, "Selectedvalue_set").Split('|'),
+                  texts = Get(p, "Filteredtext_set").Split('|'), textsTo = Get(p, "Filteredtextto_set").Split('|');
+         string eventName = name + ".ONOPTIONCLICKED";
+         html.Append("<script>function gxDdoSlot(f,n,i,v){var a=f[n].value.split('|');while(a.length<=i)a.push('');a[i]=v;f[n].value=a.join('|');}</script>\n");
+         html.Append("<details><summary>" + HttpUtility.HtmlEncode(Get(p, "Caption") == "" ? name : Get(p, "Caption")) + "</summary><table>\n");
+         for (int i = 0; i < ids.Length; i++)
+         {
+            string column = ids[i].Substring(ids[i].IndexOf(':') + 1), id = name + "_" + column, sortValue = Slot(sortValues, i);
+            bool range = Slot(ranges, i) == "T", date = Slot(types, i) == "Date";
+            string select = Fill(name + "_Selectedcolumn", "'" + column + "'") + Fill(name + "_Selectedvalue_get", "'" + sortValue + "'");
+            html.Append("<tr><td>" + column + "</td><td>");
+            if (Get(p, "Includesortasc") == "T")
+               html.Append(Button(Get(p, "Sortedstatus") == sortValue + ":ASC" ? "[A-Z]" : "A-Z", eventName, Fill(name + "_Activeeventkey", "'<#OrderASC#>'") + select, true) +
+                           Button(Get(p, "Sortedstatus") == sortValue + ":DSC" ? "[Z-A]" : "Z-A", eventName, Fill(name + "_Activeeventkey", "'<#OrderDSC#>'") + select, true));
+            html.Append("</td><td>");
+            string apply = Fill(name + "_Activeeventkey", "'<#Filter#>'") + Fill(name + "_Selectedcolumn", "'" + column + "'");
+            if (Get(p, "Includefilter") == "T")
+            {
+               string from = date && range ? "vDDO_" + column.ToUpperInvariant() + "AUXDATE" : "";
+               html.Append(Input(id + "_from", from, Slot(texts, i)));
+               apply += Copy(name, "Filteredtext_get", "Filteredtext_set", i, id + "_from");
+               if (range)
+               {
+                  html.Append(" - " + Input(id + "_to", from == "" ? "" : from + "TO", Slot(textsTo, i)));
+                  apply += Copy(name, "Filteredtextto_get", "Filteredtextto_set", i, id + "_to");
+               }
+            }
+            html.Append("</td><td>");
+            if (Slot(lists, i) == "T")
+            {
+               html.Append(Input(id + "_value", "", Slot(values, i)));
+               apply += Copy(name, "Selectedvalue_get", "Selectedvalue_set", i, id + "_value");
+            }
+            html.Append("</td><td>" + Button("Aplicar", eventName, apply, true) + "</td></tr>\n");
+         }
+         html.Append("</table></details>\n");
+      }
+
+      /// <summary>A check box for each column of the selector's columns (Columnsselectorvalues), and the update button; the title control opens it.</summary>
+      private static void ColumnsSelector(IGxContext context, string name, Dictionary<string, string> p, StringBuilder html)
+      {
+         JArray columns = (JArray)JObject.Parse(Get(p, "Columnsselectorvalues") == "" ? "{\"Columns\":[]}" : Get(p, "Columnsselectorvalues"))["Columns"];
+         html.Append("<details id=\"" + name + "_panel\"><summary>" + HttpUtility.HtmlEncode(Get(p, "Caption")) + "</summary>\n");
+         for (int j = 0; j < columns.Count; j++)
+            html.Append("<label><input type=\"checkbox\" id=\"" + name + "_" + j + "\"" + ((bool)columns[j]["IsVisible"] ? " checked" : "") + "/>" +
+                        HttpUtility.HtmlEncode((string)columns[j]["ColumnName"]) + "</label>\n");
+         html.Append(Button(context.GetMessage(Get(p, "Updatebuttontext")), name + ".ONCOLUMNSCHANGED",
+            "var o=JSON.parse(f['" + name + "_Columnsselectorvalues'].value);o.Columns.forEach(function(c,j){c.IsVisible=document.getElementById('" + name +
+            "_'+j).checked;});f['" + name + "_Columnsselectorvalues'].value=JSON.stringify(o);", true) + "</details>\n");
+         if (Get(p, "Titlecontrolidtoreplace") != "")
+            html.Append("<script>document.getElementById('" + Get(p, "Titlecontrolidtoreplace") + "').onclick=function(){var d=document.getElementById('" +
+                        name + "_panel');d.open=!d.open;return false;};</script>\n");
+      }
+
+      /// <summary>A button for each option of Dropdownoptionsdata (Title, Eventkey), which posts its event key.</summary>
+      private static void OptionsMenu(string name, Dictionary<string, string> p, StringBuilder html)
+      {
+         p["Activeeventkey"] = "";
+         html.Append("<details><summary>" + HttpUtility.HtmlEncode(Get(p, "Caption") == "" ? name : Get(p, "Caption")) + "</summary>\n");
+         foreach (JToken option in JArray.Parse(Get(p, "Dropdownoptionsdata") == "" ? "[]" : Get(p, "Dropdownoptionsdata")))
+            html.Append(Button((string)option["Title"], name + ".ONOPTIONCLICKED", Fill(name + "_Activeeventkey", Newtonsoft.Json.JsonConvert.ToString((string)option["Eventkey"])), true));
+         html.Append("</details>\n");
+      }
+
+      private static string Get(Dictionary<string, string> p, string name)
+      {
+         string value;
+         return p.TryGetValue(name, out value) ? value : "";
+      }
+
+      private static string Slot(string[] slots, int i) { return i < slots.Length ? slots[i] : ""; }
+
+      private static string Input(string id, string name, string value)
+      {
+         return "<input type=\"text\" id=\"" + id + "\"" + (name == "" ? "" : " name=\"" + name + "\"") + " value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" size=\"10\"/>";
+      }
+
+      private static string Fill(string field, string expression) { return "f['" + field + "'].value=" + expression + ";"; }
+
+      /// <summary>Copies an input into the event's field and into the column's slot of the value set.</summary>
+      private static string Copy(string name, string getField, string setField, int slot, string inputId)
+      {
+         return Fill(name + "_" + getField, "document.getElementById('" + inputId + "').value") +
+                "gxDdoSlot(f,'" + name + "_" + setField + "'," + slot + ",document.getElementById('" + inputId + "').value);";
+      }
+
+      private static string Button(string caption, string eventName, string fill, bool enabled)
+      {
+         return "<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(eventName) + "\"" + (enabled ? "" : " disabled") +
+                (fill == "" ? "" : " onclick=\"" + HttpUtility.HtmlAttributeEncode("var f=this.form;" + fill) + "\"") + ">" + HttpUtility.HtmlEncode(caption) + "</button>\n";
       }
    }
 
