@@ -1,8 +1,8 @@
 /*
  * Start page: stands in for the host panel (not in the first commit) that would embed the
  * installments grid. GET inicio.aspx?corredor=<id>&estado=<state>[&estado=...]&usuario=<name>
- * puts the states to show ("Estado", a JSON array) and the user's context ("wwpcontext", XML)
- * into the session, then sends the browser to wccuotas.aspx?<id>.
+ * puts the broker ("CorredorId"), the states to show ("Estado", a JSON array) and the user's
+ * context ("wwpcontext", XML) into the session, then sends the browser to wccuotas.aspx?<id>.
  */
 using System.Web;
 using System.Web.SessionState;
@@ -33,6 +33,7 @@ namespace GeneXus.Programs
          foreach (string estado in request.QueryString.GetValues("estado") ?? new string[0])
             estados.Add(estado);
          httpContext.Session["Estado"] = estados.ToString(Newtonsoft.Json.Formatting.None);
+         httpContext.Session["CorredorId"] = corredor.ToString();
 
          SdtWWPContext wwpContext = new SdtWWPContext(new GeneXus.Application.GxContext());
          wwpContext.gxTpr_Username = request.QueryString["usuario"] ?? "";

@@ -32,13 +32,27 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the handler of the posted event (_EventName, which STRUP2A0 reads into sXEvt) when
-      /// the posted values are valid, with the states the page was drawn with (vCESTADO) as its
-      /// input. An unknown or empty event runs nothing: the page is drawn again.
+      /// the posted values are valid, with what the page was drawn with as its input: the states
+      /// (vCESTADO), the dynamic filter rows shown (vDYNAMICFILTERSENABLED2/3, with their add and
+      /// remove buttons) and the inputs of each row's posted selector. An unknown or empty event
+      /// runs nothing: the page is drawn again.
       /// </summary>
       protected void EVT2A2( )
       {
          sEvt = sXEvt;
-         ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vCESTADO"), AV208cEstado);
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vCESTADO"), AV208cEstado);
+            AV63DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED2"));
+            AV67DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED3"));
+            imgAdddynamicfilters1_Visible = (AV63DynamicFiltersEnabled2 ? 0 : 1);
+            imgRemovedynamicfilters1_Visible = (AV63DynamicFiltersEnabled2 ? 1 : 0);
+            imgAdddynamicfilters2_Visible = (AV67DynamicFiltersEnabled3 ? 0 : 1);
+            imgRemovedynamicfilters2_Visible = (AV67DynamicFiltersEnabled3 ? 1 : 0);
+            S122 ();
+            S132 ();
+            S142 ();
+         }
          if ( ! wbErr )
          {
             if ( StringUtil.StrCmp(sEvt, sPrefix+"GRIDPAGINATIONBAR.CHANGEPAGE") == 0 )
@@ -56,6 +70,58 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(sEvt, sPrefix+"DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED") == 0 )
             {
                E152A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
+            {
+               E192A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, sPrefix+"DDO_MANAGEFILTERS.ONOPTIONCLICKED") == 0 )
+            {
+               E112A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS1'") == 0 )
+            {
+               E202A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS2'") == 0 )
+            {
+               E232A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS1'") == 0 )
+            {
+               E162A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS2'") == 0 )
+            {
+               E172A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS3'") == 0 )
+            {
+               E182A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersselector1_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E212A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersoperator1_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E222A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersselector2_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E242A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersoperator2_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E252A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersselector3_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E262A2 ();
+            }
+            else if ( StringUtil.StrCmp(sEvt, cmbavDynamicfiltersoperator3_Internalname+".CONTROLVALUECHANGED") == 0 )
+            {
+               E272A2 ();
             }
          }
          sEvt = "";
@@ -117,6 +183,13 @@ namespace GeneXus.Programs {
       protected void E282A2( )
       {
          /* Start Routine */
+         AV60DynamicFiltersSelector1 = "CORREDORID";
+         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS1' */
+         S122 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'RESETDYNFILTERS' */
+         S232 ();
+         if (returnInSub) return;
          subGrid_Rows = Gridpaginationbar_Rowsperpageselectedvalue;
          GxWebStd.gx_hidden_field( context, sPrefix+"GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          Ddo_grid_Gridinternalname = subGrid_Internalname;
@@ -129,6 +202,88 @@ namespace GeneXus.Programs {
          /* Execute user subroutine: 'LOADGRIDSTATE' */
          S162 ();
          if (returnInSub) return;
+      }
+
+      /// <summary>
+      /// Manage filters: "Limpiar filtros" (&lt;#Clean#&gt;) cleans every filter; a saved filter
+      /// (&lt;#Filter#&gt;:title) replaces the filters with the grid state the user saved under that
+      /// title in "wccuotasFilters".
+      /// </summary>
+      protected void E112A2( )
+      {
+         /* Ddo_managefilters_Onoptionclicked Routine */
+         if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Clean#>") == 0 )
+         {
+            /* Execute user subroutine: 'CLEANFILTERS' */
+            S342 ();
+            if (returnInSub) return;
+            subgrid_firstpage( ) ;
+         }
+         else if ( StringUtil.StrCmp(StringUtil.StringReplace( Ddo_managefilters_Activeeventkey, "<#Filter#>:", ""), Ddo_managefilters_Activeeventkey) != 0 )
+         {
+            new GeneXus.Programs.wwpbaseobjects.wwp_managefiltersgetsavedfilter(context ).execute(  "wccuotasFilters",  StringUtil.StringReplace( Ddo_managefilters_Activeeventkey, "<#Filter#>:", ""), out  AV36ManageFiltersXml) ;
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV36ManageFiltersXml)) )
+            {
+               /* Execute user subroutine: 'CLEANFILTERS' */
+               S342 ();
+               if (returnInSub) return;
+               new GeneXus.Programs.wwpbaseobjects.savegridstate(context ).execute(  AV314Pgmname+"GridState",  AV36ManageFiltersXml) ;
+               /* Execute user subroutine: 'LOADGRIDSTATE' */
+               S162 ();
+               if (returnInSub) return;
+            }
+         }
+      }
+
+      /// <summary>Removes the third dynamic filter, like E172A2 removes the second.</summary>
+      protected void E182A2( )
+      {
+         /* 'REMOVEDYNAMICFILTERS3' Routine */
+         AV71DynamicFiltersRemoving = true;
+         AV67DynamicFiltersEnabled3 = false;
+         S222 ();
+         if (returnInSub) return;
+         S232 ();
+         if (returnInSub) return;
+         S242 ();
+         if (returnInSub) return;
+         AV71DynamicFiltersRemoving = false;
+      }
+
+      /// <summary>Filter 3's field selector changed: operator back to 0 and the inputs of the new field.</summary>
+      protected void E262A2( )
+      {
+         /* Dynamicfiltersselector3_Controlvaluechanged Routine */
+         AV69DynamicFiltersOperator3 = 0;
+         S142 ();
+         if (returnInSub) return;
+      }
+
+      /// <summary>Filter 3's operator changed: a date range's bounds are cleared and its cells set for the operator.</summary>
+      protected void E272A2( )
+      {
+         /* Dynamicfiltersoperator3_Controlvaluechanged Routine */
+         if ( StringUtil.StrCmp(AV68DynamicFiltersSelector3, "POLIZAVIGENCIADESDE") == 0 )
+         {
+            AV167PolizaVigenciaDesde3 = DateTime.MinValue;
+            AV168PolizaVigenciaDesde_To3 = DateTime.MinValue;
+            S312 ();
+            if (returnInSub) return;
+         }
+         else if ( StringUtil.StrCmp(AV68DynamicFiltersSelector3, "POLIZAVIGENCIAHASTA") == 0 )
+         {
+            AV169PolizaVigenciaHasta3 = DateTime.MinValue;
+            AV170PolizaVigenciaHasta_To3 = DateTime.MinValue;
+            S322 ();
+            if (returnInSub) return;
+         }
+         else if ( StringUtil.StrCmp(AV68DynamicFiltersSelector3, "PLANPAGODETALLEVENCIMIENTO") == 0 )
+         {
+            AV171PlanPagoDetalleVencimiento3 = DateTime.MinValue;
+            AV172PlanPagoDetalleVencimiento_To3 = DateTime.MinValue;
+            S332 ();
+            if (returnInSub) return;
+         }
       }
 
       protected void SubsflControlProps_2442( )
@@ -366,6 +521,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, sPrefix+"vMANAGEFILTERSDATA", AV39ManageFiltersData.ToJSonString());
          GxWebStd.gx_hidden_field( context, sPrefix+"vDDO_TITLESETTINGSICONS", AV41DDO_TitleSettingsIcons.ToJSonString());
          GxWebStd.gx_hidden_field( context, sPrefix+"vCOLUMNSSELECTOR", AV28ColumnsSelector.ToJSonString());
+         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED2", (AV63DynamicFiltersEnabled2 ? "true" : "false"));
+         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED3", (AV67DynamicFiltersEnabled3 ? "true" : "false"));
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
          wb_change_hiddens( "1", AV60DynamicFiltersSelector1, AV61DynamicFiltersOperator1, AV228CorredorId1, AV143ContratanteRut1, AV144PolizaNumero1, AV145PolizaEndosoNumeros1, AV146PlanPagoDocumentadoFolio1, new DateTime[] {AV155PolizaVigenciaDesde1, AV156PolizaVigenciaDesde_To1, AV157PolizaVigenciaHasta1, AV158PolizaVigenciaHasta_To1, AV159PlanPagoDetalleVencimiento1, AV160PlanPagoDetalleVencimiento_To1}) ;
          wb_change_hiddens( "2", AV64DynamicFiltersSelector2, AV65DynamicFiltersOperator2, AV229CorredorId2, AV147ContratanteRut2, AV148PolizaNumero2, AV149PolizaEndosoNumeros2, AV150PlanPagoDocumentadoFolio2, new DateTime[] {AV161PolizaVigenciaDesde2, AV162PolizaVigenciaDesde_To2, AV163PolizaVigenciaHasta2, AV164PolizaVigenciaHasta_To2, AV165PlanPagoDetalleVencimiento2, AV166PlanPagoDetalleVencimiento_To2}) ;

@@ -59,3 +59,7 @@ INSERT INTO PCPlanPago (PCPlanPagoID, DocumentoTributarioCodigo, FacturaId, Fact
 (1047, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 455089, 480.00, 'USD', 'Vigente', '2027-10-01 00:00:00', '2026-10-01 00:00:00', NULL, '2027-01-27 00:00:00', '76987654-5', 'Agrícola Valle Central S.A.', 4, '4/4', '0', '6100007785', '4530027', 93004, 2, 'Por vencer', 'Directo', NULL, 12),
 (1048, NULL, NULL, NULL, NULL, 'Pendiente', NULL, NULL, 119941, 119941, 'CLP', 'Vigente', '2027-12-01 00:00:00', '2026-12-01 00:00:00', NULL, '2026-12-12 00:00:00', '18345678-4', 'Francisca Ignacia Vergara Díaz', 2, '1/2', '0', '3100463308', '4530211', 93019, 1, 'Vencidas', 'PAT', NULL, 12),
 (1049, NULL, NULL, NULL, NULL, 'Pendiente', NULL, NULL, 119963, 119963, 'CLP', 'Vigente', '2027-12-01 00:00:00', '2026-12-01 00:00:00', NULL, '2027-01-12 00:00:00', '18345678-4', 'Francisca Ignacia Vergara Díaz', 2, '2/2', '0', '3100463308', '4530211', 93019, 2, 'Por vencer', 'PAT', NULL, 12);
+
+-- A filter the sample user "ana" saved for the installments grid: Rut contratante starts with 76.
+INSERT INTO WWPFiltroGuardado VALUES ('ana', 'wccuotasFilters', 'Rut 76',
+   '<WWPGridState xmlns="PortalCorredores"><OrderedBy>0</OrderedBy><OrderedDsc>false</OrderedDsc><PageSize>10</PageSize><CurrentPage>1</CurrentPage><FilterValues /><DynamicFilters><DynamicFilter><Selected>CONTRATANTERUT</Selected><Operator>1</Operator><Value>76</Value><ValueTo></ValueTo></DynamicFilter></DynamicFilters></WWPGridState>');

@@ -113,4 +113,41 @@ public class EventTests
          Assert.Contains("name=\"DDO_GRID_Sortedstatus\" value=\"4:DSC\"", reload);
       }
    }
+
+   private static string Combo(string drawn, string combo, string value) { return Post(drawn, combo + ".CONTROLVALUECHANGED", combo, value); }
+
+   [Fact]
+   public void DynamicFiltersApplyAloneAndTogether()
+   {
+      string page = Post(Combo(Open("nico"), "vDYNAMICFILTERSSELECTOR1", "CONTRATANTERUT"), "", "vDYNAMICFILTERSOPERATOR1", "1", "vCONTRATANTERUT1", "76");
+      Assert.Equal(Enumerable.Repeat("76123456-0", 6), Column(page, "CONTRATANTERUT"));
+      Assert.Contains("Total: 512,845", page);
+      Assert.Equal("Página 1 de 3", Caption(Post(page, "", "vCONTRATANTERUT1", "")));
+      page = Post(Combo(page, "vDYNAMICFILTERSSELECTOR1", "POLIZANUMERO"), "", "vDYNAMICFILTERSOPERATOR1", "1", "vPOLIZANUMERO1", "0045");
+      Assert.Equal("Página 1 de 2", Caption(page));
+      page = Combo(Post(page, "'ADDDYNAMICFILTERS1'"), "vDYNAMICFILTERSSELECTOR2", "CONTRATANTERUT");
+      page = Post(Post(page, "'ADDDYNAMICFILTERS2'"), "'REMOVEDYNAMICFILTERS3'", "vDYNAMICFILTERSOPERATOR2", "1", "vCONTRATANTERUT2", "76");
+      Assert.Contains("id=\"UNNAMEDTABLEDYNAMICFILTERS_3\" class=\"TableDynamicFiltersFlex\" hidden", page);
+      Assert.Equal(Enumerable.Repeat("3100459102", 6), Column(page, "POLIZANUMERO"));
+      Assert.Equal("Página 1 de 2", Caption(Post(page, "'REMOVEDYNAMICFILTERS2'")));
+      page = Combo(Open("nico"), "vDYNAMICFILTERSSELECTOR1", "PLANPAGODETALLEVENCIMIENTO");
+      page = Post(page, "", "vPLANPAGODETALLEVENCIMIENTO1", "01/01/2027", "vPLANPAGODETALLEVENCIMIENTO_TO1", "31/01/2027");
+      Assert.All(Column(page, "PLANPAGODETALLEVENCIMIENTO"), d => Assert.EndsWith("/01/2027", d));
+      Assert.Equal(5, Column(page, "PLANPAGODETALLEVENCIMIENTO").Length);
+   }
+
+   [Fact]
+   public void ManageFiltersApplyASavedFilterAndCleanThemAll()
+   {
+      Portal.Sql("INSERT INTO WWPFiltroGuardado SELECT 'olga', FiltroClave, FiltroTitulo, FiltroEstado FROM WWPFiltroGuardado WHERE FiltroUsuario = 'ana'");
+      string page = Open("olga");
+      Assert.Contains(">Rut 76</button>", page);
+      page = Post(page, "DDO_MANAGEFILTERS.ONOPTIONCLICKED", "DDO_MANAGEFILTERS_Activeeventkey", "<#Filter#>:Rut 76");
+      Assert.Equal(Enumerable.Repeat("76123456-0", 6), Column(page, "CONTRATANTERUT"));
+      page = Site.Host().Get("wccuotas.aspx", "7");
+      Assert.Equal(6, Column(page, "CONTRATANTERUT").Length);
+      page = Post(page, "DDO_MANAGEFILTERS.ONOPTIONCLICKED", "DDO_MANAGEFILTERS_Activeeventkey", "<#Clean#>");
+      Assert.Equal("Página 1 de 3", Caption(page));
+      Assert.Contains("Total: 3,457,130", page);
+   }
 }

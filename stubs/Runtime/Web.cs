@@ -101,6 +101,7 @@ namespace GeneXus.Application
          { "WWP_Rows20", "20" },
          { "WWP_Rows50", "50" },
          { "WWP_ColumnsSelectorButton", "Actualizar" },
+         { "WWP_ManageFiltersTooltip", "Filtros guardados" },
       };
 
       /// <summary>The text of a message id, its %1.. filled with the arguments.</summary>

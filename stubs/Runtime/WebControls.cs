@@ -41,12 +41,14 @@ namespace GeneXus.WebControls
             .ToString(Newtonsoft.Json.Formatting.None);
       }
 
+      /// <summary>A select whose change posts the form with the event NAME.CONTROLVALUECHANGED.</summary>
       internal string Html(string cls)
       {
          string options = string.Concat(items.Select(i => "<option value=\"" + HttpUtility.HtmlAttributeEncode(i.Key) + "\"" +
             (i.Key == CurrentValue ? " selected" : "") + ">" + HttpUtility.HtmlEncode(i.Value) + "</option>"));
          return "<select id=\"" + Name + "\" name=\"" + Name + "\" class=\"" + cls + "\"" + (Enabled == 0 ? " disabled" : "") +
-                (Visible == 0 ? " hidden" : "") + ">" + options + "</select>";
+                (Visible == 0 ? " hidden" : "") + " onchange=\"var e=document.createElement('input');e.type='hidden';e.name='_EventName';e.value='" + Name +
+                ".CONTROLVALUECHANGED';this.form.appendChild(e);this.form.submit()\">" + options + "</select>";
       }
    }
 
@@ -82,7 +84,7 @@ namespace GeneXus.WebControls
          else if (type == "dvelop.gxbootstrap.ddogridcolumnsselector")
             ColumnsSelector(context, internalName, p, html);
          else if (type == "dvelop.gxbootstrap.ddoregular")
-            OptionsMenu(internalName, p, html);
+            OptionsMenu(context, internalName, p, html);
          foreach (KeyValuePair<string, string> property in p)
             GxWebStd.gx_hidden_field(context, internalName + "_" + property.Key, property.Value);
          context.WriteHtmlText(html.Append("</div>\n").ToString());
@@ -186,13 +188,13 @@ namespace GeneXus.WebControls
                         name + "_panel');d.open=!d.open;return false;};</script>\n");
       }
 
-      /// <summary>A button for each option of Dropdownoptionsdata (Title, Eventkey), which posts its event key.</summary>
-      private static void OptionsMenu(string name, Dictionary<string, string> p, StringBuilder html)
+      /// <summary>A button for each option of Dropdownoptionsdata (Title, EventKey), which posts its event key.</summary>
+      private static void OptionsMenu(IGxContext context, string name, Dictionary<string, string> p, StringBuilder html)
       {
          p["Activeeventkey"] = "";
-         html.Append("<details><summary>" + HttpUtility.HtmlEncode(Get(p, "Caption") == "" ? name : Get(p, "Caption")) + "</summary>\n");
+         html.Append("<details><summary>" + HttpUtility.HtmlEncode(Get(p, "Caption") != "" ? Get(p, "Caption") : context.GetMessage(Get(p, "Tooltip"))) + "</summary>\n");
          foreach (JToken option in JArray.Parse(Get(p, "Dropdownoptionsdata") == "" ? "[]" : Get(p, "Dropdownoptionsdata")))
-            html.Append(Button((string)option["Title"], name + ".ONOPTIONCLICKED", Fill(name + "_Activeeventkey", Newtonsoft.Json.JsonConvert.ToString((string)option["Eventkey"])), true));
+            html.Append(Button((string)option["Title"], name + ".ONOPTIONCLICKED", Fill(name + "_Activeeventkey", Newtonsoft.Json.JsonConvert.ToString((string)option["EventKey"])), true));
          html.Append("</details>\n");
       }
 
