@@ -71,7 +71,10 @@ public class Site : MarshalByRefObject
    /// <summary>The next request starts a new session.</summary>
    public void NewSession() { cookie = ""; }
 
-   /// <summary>GETs the page with the session cookie of the earlier requests; a redirect is followed.</summary>
+   /// <summary>Where the last response sent the browser (its Location), null when it drew a page.</summary>
+   public string Location { get; private set; }
+
+   /// <summary>GETs the page with the session cookie of the earlier requests; a redirect to a page (.aspx) is followed.</summary>
    public string Get(string page, string query) { return Send(page, query, null); }
 
    /// <summary>POSTs the form fields of the page drawn last, changed by the pairs given (name, value, ...).</summary>
@@ -101,7 +104,8 @@ public class Site : MarshalByRefObject
       System.Web.HttpRuntime.ProcessRequest(worker);
       if (worker.SetCookie != null)
          cookie = worker.SetCookie.Split(';')[0];
-      if (worker.Location != null)
+      Location = worker.Location;
+      if (worker.Location != null && worker.Location.Split('?')[0].EndsWith(".aspx"))
       {
          string[] target = worker.Location.TrimStart('/').Split(new[] { '?' }, 2);
          return Send(target[0], target.Length > 1 ? target[1] : "", null);
