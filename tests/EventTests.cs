@@ -10,23 +10,35 @@ public class EventTests
    public EventTests() { Portal.Start(); }
 
    /// <summary>Broker 7's grid (Vencidas, Por vencer) for the user, in a new session.</summary>
-   private static string Open(string user)
+   internal static string Open(string user)
    {
       Site.Host().NewSession();
       return Site.Host().Get("inicio.aspx", "corredor=7&estado=Vencidas&estado=Por%20vencer&usuario=" + user);
    }
 
-   private static string Post(string drawn, string eventName, params string[] changes)
+   internal static string Post(string drawn, string eventName, params string[] changes)
    {
       return Site.Host().Post("wccuotas.aspx", "7", drawn, new[] { "_EventName", eventName }.Concat(changes).ToArray());
    }
 
    private static string Sort(string drawn, string key) { return Post(drawn, "DDO_GRID.ONOPTIONCLICKED", "DDO_GRID_Activeeventkey", key, "DDO_GRID_Selectedcolumn", "PolizaNumero", "DDO_GRID_Selectedvalue_get", "4"); }
 
-   private static string Filter(string drawn, string column, string text, string textTo, string value)
+   internal static string Filter(string drawn, string column, string text, string textTo, string value)
    {
       return Post(drawn, "DDO_GRID.ONOPTIONCLICKED", "DDO_GRID_Activeeventkey", "<#Filter#>", "DDO_GRID_Selectedcolumn", column,
                   "DDO_GRID_Filteredtext_get", text, "DDO_GRID_Filteredtextto_get", textTo, "DDO_GRID_Selectedvalue_get", value);
+   }
+
+   internal static string Field(string page, string name)
+   {
+      return HttpUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value);
+   }
+
+   /// <summary>Unchecks the column in the columns selector and posts the change.</summary>
+   internal static string HideColumn(string drawn, string title)
+   {
+      return Post(drawn, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED", "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues",
+                  Field(drawn, "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues").Replace("\"ColumnName\":\"" + title + "\",\"IsVisible\":true", "\"ColumnName\":\"" + title + "\",\"IsVisible\":false"));
    }
 
    private static string Page(string drawn, string page) { return Post(drawn, "GRIDPAGINATIONBAR.CHANGEPAGE", "GRIDPAGINATIONBAR_Selectedpage", page); }
@@ -89,10 +101,7 @@ public class EventTests
    [Fact]
    public void AHiddenColumnStaysHiddenForTheUser()
    {
-      string page = Open("rosa");
-      string columns = HttpUtility.HtmlDecode(Regex.Match(page, "name=\"DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues\" value=\"([^\"]*)\"").Groups[1].Value);
-      page = Post(page, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED", "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues",
-                  columns.Replace("\"ColumnName\":\"Rut\",\"IsVisible\":true", "\"ColumnName\":\"Rut\",\"IsVisible\":false"));
+      string page = HideColumn(Open("rosa"), "Rut");
       Assert.Empty(Column(page, "CONTRATANTERUT"));
       Assert.DoesNotContain(">Rut</th>", page);
       Assert.DoesNotContain(">Rut</th>", Site.Host().Get("wccuotas.aspx", "7"));

@@ -14,31 +14,17 @@ public class ExportTests
 {
    public ExportTests() { Portal.Start(); }
 
-   private static string Post(string drawn, string eventName, params string[] changes)
-   {
-      return Site.Host().Post("wccuotas.aspx", "7", drawn, new[] { "_EventName", eventName }.Concat(changes).ToArray());
-   }
-
-   private static string Field(string page, string name)
-   {
-      return HttpUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value);
-   }
-
    [Fact]
    public void ExportSendsTheBrowserToASpreadsheetOfTheListedRowsOrShowsWhyItCannot()
    {
-      Site.Host().NewSession();
-      string page = Site.Host().Get("inicio.aspx", "corredor=7&estado=Vencidas&estado=Por%20vencer&usuario=exportador");
-      page = Post(page, "DDO_GRID.ONOPTIONCLICKED", "DDO_GRID_Activeeventkey", "<#Filter#>", "DDO_GRID_Selectedcolumn", "PolizaNumero",
-                  "DDO_GRID_Filteredtext_get", "3100", "DDO_GRID_Filteredtextto_get", "", "DDO_GRID_Selectedvalue_get", "");
+      string page = EventTests.Filter(EventTests.Open("exportador"), "PolizaNumero", "3100", "", "");
       // Monto CLP's sort value is the one the page gives its column.
-      string[] ids = Field(page, "DDO_GRID_Columnids").Split('|'), sortValues = Field(page, "DDO_GRID_Columnssortvalues").Split('|');
-      page = Post(page, "DDO_GRID.ONOPTIONCLICKED", "DDO_GRID_Activeeventkey", "<#OrderDSC#>", "DDO_GRID_Selectedcolumn", "PlanPagoMonto",
-                  "DDO_GRID_Selectedvalue_get", sortValues[Array.FindIndex(ids, id => id.EndsWith(":PlanPagoMonto"))]);
-      page = Post(page, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED", "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues",
-                  Field(page, "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues").Replace("\"ColumnName\":\"Rut\",\"IsVisible\":true", "\"ColumnName\":\"Rut\",\"IsVisible\":false"));
+      string[] ids = EventTests.Field(page, "DDO_GRID_Columnids").Split('|'), sortValues = EventTests.Field(page, "DDO_GRID_Columnssortvalues").Split('|');
+      page = EventTests.Post(page, "DDO_GRID.ONOPTIONCLICKED", "DDO_GRID_Activeeventkey", "<#OrderDSC#>", "DDO_GRID_Selectedcolumn", "PlanPagoMonto",
+                             "DDO_GRID_Selectedvalue_get", sortValues[Array.FindIndex(ids, id => id.EndsWith(":PlanPagoMonto"))]);
+      page = EventTests.HideColumn(page, "Rut");
 
-      Post(page, "'DOEXPORT'");
+      EventTests.Post(page, "'DOEXPORT'");
       Match link = Regex.Match(Site.Host().Location ?? "", "^/?(export/wccuotas-[^/?]+\\.xlsx)$");
       Assert.True(link.Success, "redirect to " + Site.Host().Location);
       List<IDictionary<string, object>> sheet = MiniExcel.Query(Path.Combine(Portal.Folder, "site", link.Groups[1].Value))
@@ -63,7 +49,7 @@ public class ExportTests
       File.WriteAllText(folder, "a file where the export folder should be");
       try
       {
-         string failed = HttpUtility.HtmlDecode(Post(page, "'DOEXPORT'"));
+         string failed = HttpUtility.HtmlDecode(EventTests.Post(page, "'DOEXPORT'"));
          Assert.Null(Site.Host().Location);
          Assert.Contains("<div class=\"ErrorViewer\">No se pudo escribir el archivo de exportación: ", failed);
       }
