@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.Len( sPrefix) == 0 )
          {
             context.WriteHtmlText( "<!DOCTYPE html>\n<html>\n<head>\n<meta charset=\"utf-8\"/>\n<title>Cuotas</title>\n<style>.Invisible{display:none}.WWColumnDanger{background:#f8d7da}.WWColumnSuccess{background:#d4edda}.WWColumnWarning{background:#fff3cd}.WWColumnInfo{background:#d1ecf1}table{border-collapse:collapse}td,th{border:1px solid #ccc;padding:2px 6px}</style>\n</head>\n<body>\n") ;
-            context.WriteHtmlText( "<form id=\""+Form.Internalname+"\" method=\"post\" action=\"wccuotas.aspx?"+StringUtil.LTrimStr( (decimal)(AV142CorredorId), 10, 0)+"\">\n") ;
+            context.WriteHtmlText( "<form id=\""+Form.Internalname+"\" method=\"post\" action=\"wccuotas.aspx?"+StringUtil.LTrimStr( (decimal)(AV142CorredorId), 10, 0)+"\">\n<button type=\"submit\" hidden></button>\n") ;
          }
          GxWebStd.gx_div_start( context, sPrefix+"gxHTMLWrpW0000", 1, "gxwebcomponent") ;
       }

@@ -91,10 +91,11 @@ namespace GeneXus.Utils
                                HttpUtility.HtmlEncode(caption) + "</span>\n");
       }
 
+      /// <summary>A text input; a changed value posts the form with no event, which refreshes the grid.</summary>
       public static void gx_single_line_edit(IGxContext context, string name, string value, int visible, int enabled, string cls)
       {
          context.WriteHtmlText("<input type=\"text\" id=\"" + name + "\" name=\"" + name + "\" value=\"" + Attr(value) + "\" class=\"" + Attr(cls) + "\"" +
-                               (visible == 0 ? " hidden" : "") + (enabled == 0 ? " readonly" : "") + "/>\n");
+                               (visible == 0 ? " hidden" : "") + (enabled == 0 ? " readonly" : " onchange=\"this.form.submit()\"") + "/>\n");
       }
 
       public static void gx_combobox_ctrl(IGxContext context, GXCombobox combo, string cls) { context.WriteHtmlText(combo.Html(cls) + "\n"); }

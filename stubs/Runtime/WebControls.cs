@@ -127,7 +127,7 @@ namespace GeneXus.WebControls
       /// The options of each column of Columnids: sort ascending and descending, the filter text
       /// (from and to for a range) and the value to select, with the values set. A date range's
       /// inputs are the page's auxiliary dates of the column, vDDO_COLUMNAUXDATE[TO], which the
-      /// page checks when posted.
+      /// page checks when posted. Enter in a box does what the column's Aplicar does.
       /// </summary>
       private static void ColumnOptions(string name, Dictionary<string, string> p, StringBuilder html)
       {
@@ -144,7 +144,7 @@ namespace GeneXus.WebControls
             string column = ids[i].Substring(ids[i].IndexOf(':') + 1), id = name + "_" + column, sortValue = Slot(sortValues, i);
             bool range = Slot(ranges, i) == "T", date = Slot(types, i) == "Date";
             string select = Fill(name + "_Selectedcolumn", "'" + column + "'") + Fill(name + "_Selectedvalue_get", "'" + sortValue + "'");
-            html.Append("<tr><td>" + column + "</td><td>");
+            html.Append("<tr onkeydown=\"if(event.key=='Enter'&&event.target.tagName=='INPUT'){event.preventDefault();this.lastElementChild.firstElementChild.click();}\"><td>" + column + "</td><td>");
             if (Get(p, "Includesortasc") == "T")
                html.Append(Button(Get(p, "Sortedstatus") == sortValue + ":ASC" ? "[A-Z]" : "A-Z", eventName, Fill(name + "_Activeeventkey", "'<#OrderASC#>'") + select, true) +
                            Button(Get(p, "Sortedstatus") == sortValue + ":DSC" ? "[Z-A]" : "Z-A", eventName, Fill(name + "_Activeeventkey", "'<#OrderDSC#>'") + select, true));
