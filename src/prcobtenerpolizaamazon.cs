@@ -100,28 +100,36 @@ namespace GeneXus.Programs
          // example, a template ending in doc=%1&v=%2&t=%3 with policy 100 and token xyz becomes
          // doc=100&v=0&t=xyz.
          AV18url_poliza = StringUtil.Format( AV18url_poliza, AV9PolizaNumero, StringUtil.Str( (decimal)(0), 1, 0), AV21token, "", "", "", "", "", "");
-         // RTrim makes a template of only spaces count as empty, so no request is sent for it.
-         if ( StringUtil.Len( StringUtil.RTrim( AV18url_poliza)) > 0 )
+         try
          {
-            System.Net.WebClient client = new System.Net.WebClient () ;
-            // DownloadData throws WebException when the request fails. Nothing here catches it, so
-            // the exception reaches the caller and the cleanup call at the end is not reached.
-            byte[] data = client.DownloadData(AV18url_poliza);
-            // The whole response body is encoded in one pass, and an empty body gives an empty
-            // string.
-            string base64String = Convert.ToBase64String(data, 0, data.Length);
-            AV15base64 = base64String;
-            new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  StringUtil.Format( "PÓLIZA %1 OBTENIDA DESDE SOF", AV9PolizaNumero, "", "", "", "", "", "", "", "")) ;
+            // RTrim makes a template of only spaces count as empty, so no request is sent for it.
+            if ( StringUtil.Len( StringUtil.RTrim( AV18url_poliza)) > 0 )
+            {
+               using ( System.Net.WebClient client = new System.Net.WebClient () )
+               {
+                  // DownloadData throws WebException when the request fails. It reaches the
+                  // caller; the client is disposed and the cleanup call below still runs.
+                  byte[] data = client.DownloadData(AV18url_poliza);
+                  // The whole response body is encoded in one pass, and an empty body gives an empty
+                  // string.
+                  string base64String = Convert.ToBase64String(data, 0, data.Length);
+                  AV15base64 = base64String;
+               }
+               new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  StringUtil.Format( "PÓLIZA %1 OBTENIDA DESDE SOF", AV9PolizaNumero, "", "", "", "", "", "", "", "")) ;
+            }
+            else
+            {
+               new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  "URL póliza vacía") ;
+            }
+            // Before logging, every occurrence of the token in the URL is replaced by ***. The null
+            // and empty checks keep Replace from being called with an empty old value, which would
+            // throw.
+            new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  "&url_poliza: "+((String.IsNullOrEmpty(AV21token) || AV18url_poliza == null) ? AV18url_poliza : AV18url_poliza.Replace(AV21token, "***"))) ;
          }
-         else
+         finally
          {
-            new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  "URL póliza vacía") ;
+            this.cleanup();
          }
-         // Before logging, every occurrence of the token in the URL is replaced by ***. The null
-         // and empty checks keep Replace from being called with an empty old value, which would
-         // throw.
-         new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  "&url_poliza: "+((String.IsNullOrEmpty(AV21token) || AV18url_poliza == null) ? AV18url_poliza : AV18url_poliza.Replace(AV21token, "***"))) ;
-         this.cleanup();
       }
 
       public override void cleanup( )
