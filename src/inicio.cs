@@ -1,5 +1,5 @@
 /*
- * Start page: stands in for the host panel (not in the first commit) that would embed the
+ * Start page: stands in for the host panel that would embed the
  * installments grid. GET inicio.aspx?corredor=<id>&estado=<state>[&estado=...]&usuario=<name>
  * puts the broker ("CorredorId"), the states to show ("Estado", a JSON array) and the user's
  * context ("wwpcontext", XML) into the session, then sends the browser to wccuotas.aspx?<id>.

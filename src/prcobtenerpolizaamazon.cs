@@ -112,8 +112,7 @@ namespace GeneXus.Programs
                   byte[] data = client.DownloadData(AV18url_poliza);
                   // The whole response body is encoded in one pass, and an empty body gives an empty
                   // string.
-                  string base64String = Convert.ToBase64String(data, 0, data.Length);
-                  AV15base64 = base64String;
+                  AV15base64 = Convert.ToBase64String(data);
                }
                new GeneXus.Programs.logtxt(context ).execute(  AV24Pgmname,  StringUtil.Format( "PÓLIZA %1 OBTENIDA DESDE SOF", AV9PolizaNumero, "", "", "", "", "", "", "", "")) ;
             }

@@ -98,7 +98,7 @@ namespace GeneXus.Data.NTier
       private readonly IDataStoreHelper helper;
       private readonly object[][] buffers;
       private readonly CursorDef[] cursors;
-      private readonly object[][] dynamic;
+      private readonly object[][] dynamicStatements;
       private readonly SqliteDataReader[] readers;
       private readonly int[] status;
 
@@ -108,7 +108,7 @@ namespace GeneXus.Data.NTier
          this.helper = helper;
          this.buffers = buffers;
          cursors = helper.getCursors();
-         dynamic = new object[cursors.Length][];
+         dynamicStatements = new object[cursors.Length][];
          readers = new SqliteDataReader[cursors.Length];
          status = new int[cursors.Length];
       }
@@ -116,7 +116,7 @@ namespace GeneXus.Data.NTier
       /// <summary>parms[0] holds the values the helper builds the cursor's statement from.</summary>
       public void dynParam(int cursor, object[] parms)
       {
-         dynamic[cursor] = helper.getDynamicStatement(cursor, context, (object[])parms[0]);
+         dynamicStatements[cursor] = helper.getDynamicStatement(cursor, context, (object[])parms[0]);
       }
 
       /// <summary>Runs the cursor with one value per parameter; a query is left on its first row.</summary>
@@ -126,10 +126,10 @@ namespace GeneXus.Data.NTier
          CursorDef def = cursors[cursor];
          string sql = def.Statement;
          short[] skip = null;
-         if (dynamic[cursor] != null)
+         if (dynamicStatements[cursor] != null)
          {
-            sql = (string)dynamic[cursor][0];
-            skip = (short[])dynamic[cursor][1];
+            sql = (string)dynamicStatements[cursor][0];
+            skip = (short[])dynamicStatements[cursor][1];
          }
          SqliteCommand command = new SqliteCommand(ForSqlite(sql), context.Connection());
          for (int i = 0; i < def.Parameters.Length; i++)

@@ -1,5 +1,5 @@
 // Stand-in for the generator's web runtime: the web component base (an ASP.NET handler), the web
-// controls, the locale helpers and the few security helpers the program calls. Pages are plain HTML
+// part of the context, the messages and the few security helpers the program calls. Pages are plain HTML
 // drawn on the server in one pass; a request is a GET that draws the page, or a full POST of the
 // page's form fields (plus _EventName) that runs an event and draws the page again. What the
 // program sends to the client through Ajax calls has nothing to do here, since the next draw shows

@@ -63,10 +63,10 @@ public class ServiceStub
       {
          while (listener.IsListening)
          {
-            HttpListenerContext request;
-            try { request = listener.GetContext(); }
+            HttpListenerContext http;
+            try { http = listener.GetContext(); }
             catch (Exception) { return; }
-            ThreadPool.QueueUserWorkItem(_ => Handle(request));
+            ThreadPool.QueueUserWorkItem(_ => Handle(http));
          }
       }) { IsBackground = true }.Start();
    }
