@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void E162A2( )
       {
-         /* E16 Routine */
+         /* 'REMOVEDYNAMICFILTERS1' Routine */
          AV71DynamicFiltersRemoving = true;
          AssignAttri(sPrefix, false, "AV71DynamicFiltersRemoving", AV71DynamicFiltersRemoving);
          // The ignore-first flag is raised before the three subroutines run, so they see filter 1

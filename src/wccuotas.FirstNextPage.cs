@@ -18,8 +18,6 @@ namespace GeneXus.Programs
 {
    public partial class wccuotas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private string AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel ;
-      private string AV292Wccuotasds_46_tfcuotasvstotalcuotas ;
       protected short subgrid_firstpage( )
       {
          AV247Wccuotasds_1_dynamicfiltersselector1 = AV60DynamicFiltersSelector1 ;
@@ -67,8 +65,8 @@ namespace GeneXus.Programs
          AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel ;
          AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero ;
          AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel ;
-         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas ;
-         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel ;
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas ;
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel ;
          AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto ;
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel ;
          AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut ;
@@ -144,8 +142,8 @@ namespace GeneXus.Programs
          AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel ;
          AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero ;
          AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel ;
-         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas ;
-         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel ;
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas ;
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel ;
          AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto ;
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel ;
          AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut ;

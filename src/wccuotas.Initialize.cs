@@ -262,11 +262,8 @@ namespace GeneXus.Programs
          AV288Wccuotasds_42_tfplanpagodocumentadofolio = "";
          AV291Wccuotasds_45_tfpolizanumero_sel = "";
          AV290Wccuotasds_44_tfpolizanumero = "";
-         // The CuotasVSTotalCuotas title filter pair in this set is named
-         // queryFilterInstallmentsVsTotalInstallments (with a Sel partner) instead of following
-         // the Wccuotasds naming.
-         queryFilterInstallmentsVsTotalInstallmentsSel = "";
-         queryFilterInstallmentsVsTotalInstallments = "";
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = "";
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = "";
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = "";
          AV294Wccuotasds_48_tfcontratantenombrecompleto = "";
          AV297Wccuotasds_51_tfcontratanterut_sel = "";

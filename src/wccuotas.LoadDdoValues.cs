@@ -179,7 +179,7 @@ namespace GeneXus.Programs
          ucDdo_grid.SendProperty(context, sPrefix, false, Ddo_grid_Internalname, "SelectedValue_set", Ddo_grid_Selectedvalue_set);
          // The same temporaries are reused here in reverse order. This is only correct because
          // SelectedValue_set has already been built and sent on the lines above. Moving this block
-         // before line 151 would mix up the two strings.
+         // above them would mix up the two strings.
          GXt_char10 = "";
          new GeneXus.Programs.wwpbaseobjects.wwp_getfilterval(context ).execute(  String.IsNullOrEmpty(StringUtil.RTrim( AV83TFPlanPagoDocumentadoFolio)),  AV83TFPlanPagoDocumentadoFolio, out  GXt_char10) ;
          GXt_char9 = "";

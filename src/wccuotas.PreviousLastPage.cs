@@ -91,11 +91,8 @@ namespace GeneXus.Programs
 			AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
 			AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
 			AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
-			// Unlike its neighbours, this value/selection pair is copied into fields without the
-			// Wccuotasds_ prefix. A search by that prefix will not find them, so any change to the
-			// copied set must include these two.
-			queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
-			queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
+			AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas;
+			AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel;
 			AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
 			AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
 			AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;
@@ -202,8 +199,8 @@ namespace GeneXus.Programs
 			AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
 			AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
 			AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
-			queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
-			queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
+			AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas;
+			AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel;
 			AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
 			AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
 			AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;
@@ -264,87 +261,5 @@ namespace GeneXus.Programs
 			send_integrity_footer_hashes( ) ;
 			return 0;
 		}
-
-		/// <summary>
-		/// Broker id values for dynamic filter rows 1, 2 and 3, each copied into the matching
-		/// Wccuotasds_ field below.
-		/// </summary>
-		/// <summary>
-		/// Targets of the filter copy. Each takes the value of its matching filter field at the
-		/// start of both paging methods.
-		/// </summary>
-		/// <summary>
-		/// Amount ranges for the column filters: instalment value and plan amount, each as a lower
-		/// bound and a _To upper bound. Like the others, they are copied into the Wccuotasds_
-		/// decimals below.
-		/// </summary>
-		/// <summary>
-		/// Passed to the grid refresh alongside the filters. Neither paging method reads or changes
-		/// it.
-		/// </summary>
-		/// <summary>
-		/// Comparison operator for each dynamic filter row, paired with the selector string of the
-		/// same row.
-		/// </summary>
-		/// <summary>
-		/// Passed unchanged to the grid refresh, together with the ordering fields AV57OrderedBy
-		/// and AV58OrderedDsc.
-		/// </summary>
-		/// <summary>
-		/// First argument of the grid refresh in both methods. The page size used for the offset
-		/// arithmetic comes from subGrid_fnc_Recordsperpage instead.
-		/// </summary>
-		/// <summary>
-		/// Zero-based offset of the first row on the current page. Both methods write it and then
-		/// mirror it into the prefixed hidden field, and valid values stay at 0 or above.
-		/// </summary>
-		/// <summary>
-		/// Total number of matching records, filled by subGrid_fnc_Recordcount in lastpage before
-		/// the last-page offset is derived from it.
-		/// </summary>
-		/// <summary>
-		/// Prepended to the hidden field name and passed as the last argument of the refresh, so
-		/// names written by this component carry its prefix.
-		/// </summary>
-		/// <summary>
-		/// Policy number values of the three dynamic filter rows, kept as strings.
-		/// </summary>
-		/// <summary>
-		/// Per-row selector string and text-valued filters: client RUT, endorsement numbers and
-		/// documented folio for rows 1 to 3.
-		/// </summary>
-		/// <summary>
-		/// Column filters stored in pairs, a free-text value and a _Sel selection. Both members of
-		/// each pair are copied and passed to the refresh.
-		/// </summary>
-		/// <summary>
-		/// String targets of the filter copy, one for each string filter above. The
-		/// instalments-versus-total pair is held in the queryFilter fields instead.
-		/// </summary>
-		/// <summary>
-		/// Date ranges for the dynamic filter rows. Each field has a _To partner that holds the
-		/// upper bound, covering policy validity start, validity end and instalment due date for
-		/// each of the three rows.
-		/// </summary>
-		/// <summary>
-		/// Date-range column filters for due date and payment date, each with a _To upper bound.
-		/// </summary>
-		/// <summary>
-		/// Passed as the second-to-last argument of the refresh. Neither paging method sets it.
-		/// </summary>
-		/// <summary>
-		/// DateTime targets of the filter copy, one for each date field above.
-		/// </summary>
-		/// <summary>
-		/// Enabled flags exist only for dynamic filter rows 2 and 3; row 1 has no such flag among
-		/// these fields. The last two flags are passed to the refresh after AV11GridState.
-		/// </summary>
-		/// <summary>
-		/// Collection of strings passed to the refresh between the ordering flag and the total
-		/// amount. Neither paging method reads or changes it.
-		/// </summary>
-		/// <summary>
-		/// Grid state and column selection are handed unchanged to the refresh in both methods.
-		/// </summary>
 	}
 }

@@ -95,12 +95,8 @@ namespace GeneXus.Programs {
          AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
          AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
          AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
-         // This pair uses the queryFilterInstallmentsVsTotalInstallments names instead of the
-         // numbered pattern. Its wildcard pattern is still stored in
-         // lV292Wccuotasds_46_tfcuotasvstotalcuotas further down, so any rename has to keep both
-         // places in step.
-         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
-         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas;
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel;
          AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
          AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;
@@ -173,8 +169,8 @@ namespace GeneXus.Programs {
                                               AV288Wccuotasds_42_tfplanpagodocumentadofolio ,
                                               AV291Wccuotasds_45_tfpolizanumero_sel ,
                                               AV290Wccuotasds_44_tfpolizanumero ,
-                                              queryFilterInstallmentsVsTotalInstallmentsSel ,
-                                              queryFilterInstallmentsVsTotalInstallments ,
+                                              AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel ,
+                                              AV292Wccuotasds_46_tfcuotasvstotalcuotas ,
                                               AV295Wccuotasds_49_tfcontratantenombrecompleto_sel ,
                                               AV294Wccuotasds_48_tfcontratantenombrecompleto ,
                                               AV297Wccuotasds_51_tfcontratanterut_sel ,
@@ -258,9 +254,7 @@ namespace GeneXus.Programs {
          // Their _Sel partners get no "%" and go to execute as entered, right after the pattern.
          lV288Wccuotasds_42_tfplanpagodocumentadofolio = StringUtil.Concat( StringUtil.RTrim( AV288Wccuotasds_42_tfplanpagodocumentadofolio), "%", "");
          lV290Wccuotasds_44_tfpolizanumero = StringUtil.Concat( StringUtil.RTrim( AV290Wccuotasds_44_tfpolizanumero), "%", "");
-         // The source here is queryFilterInstallmentsVsTotalInstallments, but the target keeps the
-         // numbered lV292 name. That is the variable execute reads for this column.
-         lV292Wccuotasds_46_tfcuotasvstotalcuotas = StringUtil.Concat( StringUtil.RTrim( queryFilterInstallmentsVsTotalInstallments), "%", "");
+         lV292Wccuotasds_46_tfcuotasvstotalcuotas = StringUtil.Concat( StringUtil.RTrim( AV292Wccuotasds_46_tfcuotasvstotalcuotas), "%", "");
          lV294Wccuotasds_48_tfcontratantenombrecompleto = StringUtil.Concat( StringUtil.RTrim( AV294Wccuotasds_48_tfcontratantenombrecompleto), "%", "");
          lV296Wccuotasds_50_tfcontratanterut = StringUtil.Concat( StringUtil.RTrim( AV296Wccuotasds_50_tfcontratanterut), "%", "");
          lV300Wccuotasds_54_tfvigenciapoliza = StringUtil.Concat( StringUtil.RTrim( AV300Wccuotasds_54_tfvigenciapoliza), "%", "");
@@ -273,7 +267,7 @@ namespace GeneXus.Programs {
          lV267Wccuotasds_21_planpagodocumentadofolio2, lV267Wccuotasds_21_planpagodocumentadofolio2, AV268Wccuotasds_22_polizavigenciadesde2, AV269Wccuotasds_23_polizavigenciadesde_to2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV271Wccuotasds_25_polizavigenciahasta_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV273Wccuotasds_27_planpagodetallevencimiento_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV272Wccuotasds_26_planpagodetallevencimiento2,
          AV272Wccuotasds_26_planpagodetallevencimiento2, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, lV278Wccuotasds_32_contratanterut3, lV278Wccuotasds_32_contratanterut3, lV279Wccuotasds_33_polizanumero3, lV279Wccuotasds_33_polizanumero3, lV280Wccuotasds_34_polizaendosonumeros3, lV280Wccuotasds_34_polizaendosonumeros3, lV281Wccuotasds_35_planpagodocumentadofolio3, lV281Wccuotasds_35_planpagodocumentadofolio3, AV282Wccuotasds_36_polizavigenciadesde3, AV283Wccuotasds_37_polizavigenciadesde_to3, AV282Wccuotasds_36_polizavigenciadesde3, AV282Wccuotasds_36_polizavigenciadesde3,
          AV282Wccuotasds_36_polizavigenciadesde3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV285Wccuotasds_39_polizavigenciahasta_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV287Wccuotasds_41_planpagodetallevencimiento_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV286Wccuotasds_40_planpagodetallevencimiento3,
-         AV286Wccuotasds_40_planpagodetallevencimiento3, lV288Wccuotasds_42_tfplanpagodocumentadofolio, AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel, lV290Wccuotasds_44_tfpolizanumero, AV291Wccuotasds_45_tfpolizanumero_sel, lV292Wccuotasds_46_tfcuotasvstotalcuotas, queryFilterInstallmentsVsTotalInstallmentsSel, lV294Wccuotasds_48_tfcontratantenombrecompleto, AV295Wccuotasds_49_tfcontratantenombrecompleto_sel, lV296Wccuotasds_50_tfcontratanterut,
+         AV286Wccuotasds_40_planpagodetallevencimiento3, lV288Wccuotasds_42_tfplanpagodocumentadofolio, AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel, lV290Wccuotasds_44_tfpolizanumero, AV291Wccuotasds_45_tfpolizanumero_sel, lV292Wccuotasds_46_tfcuotasvstotalcuotas, AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel, lV294Wccuotasds_48_tfcontratantenombrecompleto, AV295Wccuotasds_49_tfcontratantenombrecompleto_sel, lV296Wccuotasds_50_tfcontratanterut,
          AV297Wccuotasds_51_tfcontratanterut_sel, AV298Wccuotasds_52_tfplanpagodetallevencimiento, AV299Wccuotasds_53_tfplanpagodetallevencimiento_to, lV300Wccuotasds_54_tfvigenciapoliza, AV301Wccuotasds_55_tfvigenciapoliza_sel, lV302Wccuotasds_56_tfmonedaplanpagocodigo, AV303Wccuotasds_57_tfmonedaplanpagocodigo_sel, AV304Wccuotasds_58_tfplanpagodetallevalor, AV305Wccuotasds_59_tfplanpagodetallevalor_to, AV306Wccuotasds_60_tfplanpagomonto,
          AV307Wccuotasds_61_tfplanpagomonto_to, AV308Wccuotasds_62_tffechapago, AV309Wccuotasds_63_tffechapago_to, lV310Wccuotasds_64_tffacturafoliotributario, AV311Wccuotasds_65_tffacturafoliotributario_sel});
          // Cursor 1 returns the count in the first slot of its result buffer, so element 0 holds

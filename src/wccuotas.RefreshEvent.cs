@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
          AV208cEstado.FromJSonString(AV48WebSession.Get("Estado"), null);
          new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV6WWPContext) ;
          // ManageFiltersExecutionStep counts refreshes. At 1 it only moves to 2. At 2 it resets to
-         // 0 and runs DOMANAGEFILTERS, so that subroutine fires on the second refresh after the
+         // 0 and runs LOADSAVEDFILTERS, so that subroutine fires on the second refresh after the
          // step is set to 1, never on the first.
          if ( AV35ManageFiltersExecutionStep == 1 )
          {
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
             // leave the step at 2 and fire it again on the next refresh.
             AV35ManageFiltersExecutionStep = 0;
             AssignAttri(sPrefix, false, "AV35ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV35ManageFiltersExecutionStep), 1, 0));
-            /* Execute user subroutine: 'DOMANAGEFILTERS' */
+            /* Execute user subroutine: 'LOADSAVEDFILTERS' */
             S112 ();
             // returnInSub set inside a subroutine ends the whole event. Nothing after this point
             // runs, including the combo rebuild and the final client assignments.
@@ -212,11 +212,11 @@ namespace GeneXus.Programs {
                }
             }
          }
-         /* Execute user subroutine: 'LOADSAVEDFILTERS' */
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
          S182 ();
          if (returnInSub) return;
          // An empty session value means no saved column layout, so the defaults from
-         // INITCOLUMNSELECTORTOSHOW are used. Otherwise the stored XML is parsed and used as the
+         // INITCOLUMNSELECTOR are used. Otherwise the stored XML is parsed and used as the
          // layout.
          if ( StringUtil.StrCmp(AV34Session.Get("wccuotasColumnsSelector"), "") != 0 )
          {
@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            /* Execute user subroutine: 'INITCOLUMNSELECTORTOSHOW' */
+            /* Execute user subroutine: 'INITCOLUMNSELECTOR' */
             S192 ();
             if (returnInSub) return;
          }
@@ -259,14 +259,14 @@ namespace GeneXus.Programs {
          AssignProp(sPrefix, false, edtFechaPago_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtFechaPago_Visible), 5, 0), !bGXsfl_244_Refreshing);
          edtFacturaFolioTributario_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV28ColumnsSelector.gxTpr_Columns.Item(13)).gxTpr_Isvisible ? 1 : 0);
          AssignProp(sPrefix, false, edtFacturaFolioTributario_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtFacturaFolioTributario_Visible), 5, 0), !bGXsfl_244_Refreshing);
-         /* Execute user subroutine: 'LOADGRIDSTATE' */
+         /* Execute user subroutine: 'LOADTOTALS' */
          S202 ();
          if (returnInSub) return;
          AV43GridCurrentPage = subGrid_fnc_Currentpage( );
          AssignAttri(sPrefix, false, "AV43GridCurrentPage", StringUtil.LTrimStr( (decimal)(AV43GridCurrentPage), 10, 0));
          AV44GridPageCount = subGrid_fnc_Pagecount( );
          AssignAttri(sPrefix, false, "AV44GridPageCount", StringUtil.LTrimStr( (decimal)(AV44GridPageCount), 10, 0));
-         /* Execute user subroutine: 'LOADTOTALS' (sums the zeroed total) */
+         /* Sums the listed amounts into the total (cursor H002A4) */
          ComputeInstallmentTotal ();
          if (returnInSub) return;
          // Every header class listed gets "hidden-xs". PolizaNumero, PlanPagoMonto and the two
@@ -351,8 +351,8 @@ namespace GeneXus.Programs {
          AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV84TFPlanPagoDocumentadoFolio_Sel;
          AV290Wccuotasds_44_tfpolizanumero = AV87TFPolizaNumero;
          AV291Wccuotasds_45_tfpolizanumero_sel = AV88TFPolizaNumero_Sel;
-         queryFilterInstallmentsVsTotalInstallments = AV185TFCuotasVSTotalCuotas;
-         queryFilterInstallmentsVsTotalInstallmentsSel = AV186TFCuotasVSTotalCuotas_Sel;
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV185TFCuotasVSTotalCuotas;
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV186TFCuotasVSTotalCuotas_Sel;
          AV294Wccuotasds_48_tfcontratantenombrecompleto = AV99TFContratanteNombreCompleto;
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = AV100TFContratanteNombreCompleto_Sel;
          AV296Wccuotasds_50_tfcontratanterut = AV107TFContratanteRut;

@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
                                 new int[] {edtavCorredorid3_Visible, edtavContratanterut3_Visible, edtavPolizanumero3_Visible, edtavPolizaendosonumeros3_Visible, edtavPlanpagodocumentadofolio3_Visible, tblTablemergeddynamicfilterspolizavigenciadesde3_Visible, tblTablemergeddynamicfilterspolizavigenciahasta3_Visible, tblTablemergeddynamicfiltersplanpagodetallevencimiento3_Visible, 0, 1},
                                 new string[] {cellPolizavigenciadesde_to_cell3_Class, cellPolizavigenciahasta_to_cell3_Class, cellPlanpagodetallevencimiento_to_cell3_Class}) ;
          GxWebStd.gx_div_end( context) ;
-         /* Grid 244: one column a selector column, in its order, then the two button columns. */
+         /* Grid 244: the data columns in the columns selector's order, the two button columns before Factura. */
          wb_grid_column( "Documentación", edtPlanPagoDocumentadoFolio_Columnheaderclass, edtPlanPagoDocumentadoFolio_Visible) ;
          wb_grid_column( "Póliza", "", edtPolizaNumero_Visible) ;
          wb_grid_column( "Cuota/Total cuotas", edtCuotasVSTotalCuotas_Columnheaderclass, edtCuotasVSTotalCuotas_Visible) ;

@@ -1007,12 +1007,8 @@ namespace GeneXus.Programs
 		String AV288Wccuotasds_42_tfplanpagodocumentadofolio ;
 		String AV291Wccuotasds_45_tfpolizanumero_sel ;
 		String AV290Wccuotasds_44_tfpolizanumero ;
-		/// <summary>
-		/// These two strings sit where numbered entries 46 and 47 would be, and they are named for
-		/// the instalments-versus-total filter. Its lV counterpart still carries the number 46.
-		/// </summary>
-		String queryFilterInstallmentsVsTotalInstallmentsSel ;
-		String queryFilterInstallmentsVsTotalInstallments ;
+		String AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel ;
+		String AV292Wccuotasds_46_tfcuotasvstotalcuotas ;
 		String AV295Wccuotasds_49_tfcontratantenombrecompleto_sel ;
 		String AV294Wccuotasds_48_tfcontratantenombrecompleto ;
 		String AV297Wccuotasds_51_tfcontratanterut_sel ;

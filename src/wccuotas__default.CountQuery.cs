@@ -117,7 +117,7 @@ namespace GeneXus.Programs
          scmdbuf = scmdbuf + " WHERE ([CorredorId] = @AV142CorredorId)";
          // The status list comes from ValueList, which wraps the collection's values in "[Estado]
          // IN (" and ")". This condition is also unconditional and has no flag.
-         scmdbuf = scmdbuf + " and (" + new GxDbmsUtils( new GxSqlServer()).ValueList( (System.Collections.IList)AV208cEstado, "[Estado] IN (", ")") + ")";
+         scmdbuf = scmdbuf + " and (" + new GxDbmsUtils( new GxSqlServer()).ValueList( AV208cEstado, "[Estado] IN (", ")") + ")";
          // Dynamic filter 1 has no enabled switch. Only its selector, its operator and a non-zero
          // value decide whether a condition is added. Filters 2 and 3 also require their enabled
          // flag.

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    public partial class wccuotas__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
-      /// Builds the SQL text for the instalment grid query and returns it with a 103-slot flag
+      /// Builds the SQL text for cursor 2 (the rows whose amounts are totalled) and returns it with a 103-slot flag
       /// array. Slot n of that array is set to 1 exactly when the optional clause tied to n is left
       /// out of the WHERE text. Slot 0 is never touched, because the broker clause is always
       /// appended. The caller gets both objects in a two-element array: the SQL string in position

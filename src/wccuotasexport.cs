@@ -9,7 +9,7 @@
  * of wccuotas__default) with no page limit. The columns are the grid's data columns with the
  * grid's titles, less those the user hid in the columns selector (session
  * "wccuotasColumnsSelector", else the user's stored one; nothing saved shows them all). Amounts
- * are numbers, dates dd/mm/yyyy text as the grid shows them.
+ * are numbers, dates dd/mm/yyyy text (the payment date dd/mm/yy) as the grid shows them.
  * The file is written with MiniExcel into the folder "export" under the application's base
  * directory (the site's root, which the web host serves as /export/), under a new name each time.
  */
@@ -103,11 +103,11 @@ namespace GeneXus.Programs
             }
             else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUOTASVSTOTALCUOTAS") == 0 )
             {
-               queryFilterInstallmentsVsTotalInstallments = AV12GridStateFilterValue.gxTpr_Value;
+               AV292Wccuotasds_46_tfcuotasvstotalcuotas = AV12GridStateFilterValue.gxTpr_Value;
             }
             else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUOTASVSTOTALCUOTAS_SEL") == 0 )
             {
-               queryFilterInstallmentsVsTotalInstallmentsSel = AV12GridStateFilterValue.gxTpr_Value;
+               AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV12GridStateFilterValue.gxTpr_Value;
             }
             else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCONTRATANTENOMBRECOMPLETO") == 0 )
             {
@@ -367,8 +367,8 @@ namespace GeneXus.Programs
                                               AV288Wccuotasds_42_tfplanpagodocumentadofolio ,
                                               AV291Wccuotasds_45_tfpolizanumero_sel ,
                                               AV290Wccuotasds_44_tfpolizanumero ,
-                                              queryFilterInstallmentsVsTotalInstallmentsSel ,
-                                              queryFilterInstallmentsVsTotalInstallments ,
+                                              AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel ,
+                                              AV292Wccuotasds_46_tfcuotasvstotalcuotas ,
                                               AV295Wccuotasds_49_tfcontratantenombrecompleto_sel ,
                                               AV294Wccuotasds_48_tfcontratantenombrecompleto ,
                                               AV297Wccuotasds_51_tfcontratanterut_sel ,
@@ -429,14 +429,14 @@ namespace GeneXus.Programs
          lV281Wccuotasds_35_planpagodocumentadofolio3 = StringUtil.Concat( StringUtil.RTrim( AV281Wccuotasds_35_planpagodocumentadofolio3), "%", "");
          lV288Wccuotasds_42_tfplanpagodocumentadofolio = StringUtil.Concat( StringUtil.RTrim( AV288Wccuotasds_42_tfplanpagodocumentadofolio), "%", "");
          lV290Wccuotasds_44_tfpolizanumero = StringUtil.Concat( StringUtil.RTrim( AV290Wccuotasds_44_tfpolizanumero), "%", "");
-         lV292Wccuotasds_46_tfcuotasvstotalcuotas = StringUtil.Concat( StringUtil.RTrim( queryFilterInstallmentsVsTotalInstallments), "%", "");
+         lV292Wccuotasds_46_tfcuotasvstotalcuotas = StringUtil.Concat( StringUtil.RTrim( AV292Wccuotasds_46_tfcuotasvstotalcuotas), "%", "");
          lV294Wccuotasds_48_tfcontratantenombrecompleto = StringUtil.Concat( StringUtil.RTrim( AV294Wccuotasds_48_tfcontratantenombrecompleto), "%", "");
          lV296Wccuotasds_50_tfcontratanterut = StringUtil.Concat( StringUtil.RTrim( AV296Wccuotasds_50_tfcontratanterut), "%", "");
          lV300Wccuotasds_54_tfvigenciapoliza = StringUtil.Concat( StringUtil.RTrim( AV300Wccuotasds_54_tfvigenciapoliza), "%", "");
          lV302Wccuotasds_56_tfmonedaplanpagocodigo = StringUtil.Concat( StringUtil.RTrim( AV302Wccuotasds_56_tfmonedaplanpagocodigo), "%", "");
          lV310Wccuotasds_64_tffacturafoliotributario = StringUtil.Concat( StringUtil.RTrim( AV310Wccuotasds_64_tffacturafoliotributario), "%", "");
          /* Using cursor H002A2 */
-         pr_default.execute(0, new Object[] {AV142CorredorId, AV249Wccuotasds_3_corredorid1, AV249Wccuotasds_3_corredorid1, AV249Wccuotasds_3_corredorid1, lV250Wccuotasds_4_contratanterut1, lV250Wccuotasds_4_contratanterut1, lV251Wccuotasds_5_polizanumero1, lV251Wccuotasds_5_polizanumero1, lV252Wccuotasds_6_polizaendosonumeros1, lV252Wccuotasds_6_polizaendosonumeros1, lV253Wccuotasds_7_planpagodocumentadofolio1, lV253Wccuotasds_7_planpagodocumentadofolio1, AV254Wccuotasds_8_polizavigenciadesde1, AV255Wccuotasds_9_polizavigenciadesde_to1, AV254Wccuotasds_8_polizavigenciadesde1, AV254Wccuotasds_8_polizavigenciadesde1, AV254Wccuotasds_8_polizavigenciadesde1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV257Wccuotasds_11_polizavigenciahasta_to1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV259Wccuotasds_13_planpagodetallevencimiento_to1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV263Wccuotasds_17_corredorid2, AV263Wccuotasds_17_corredorid2, AV263Wccuotasds_17_corredorid2, lV264Wccuotasds_18_contratanterut2, lV264Wccuotasds_18_contratanterut2, lV265Wccuotasds_19_polizanumero2, lV265Wccuotasds_19_polizanumero2, lV266Wccuotasds_20_polizaendosonumeros2, lV266Wccuotasds_20_polizaendosonumeros2, lV267Wccuotasds_21_planpagodocumentadofolio2, lV267Wccuotasds_21_planpagodocumentadofolio2, AV268Wccuotasds_22_polizavigenciadesde2, AV269Wccuotasds_23_polizavigenciadesde_to2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV271Wccuotasds_25_polizavigenciahasta_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV273Wccuotasds_27_planpagodetallevencimiento_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, lV278Wccuotasds_32_contratanterut3, lV278Wccuotasds_32_contratanterut3, lV279Wccuotasds_33_polizanumero3, lV279Wccuotasds_33_polizanumero3, lV280Wccuotasds_34_polizaendosonumeros3, lV280Wccuotasds_34_polizaendosonumeros3, lV281Wccuotasds_35_planpagodocumentadofolio3, lV281Wccuotasds_35_planpagodocumentadofolio3, AV282Wccuotasds_36_polizavigenciadesde3, AV283Wccuotasds_37_polizavigenciadesde_to3, AV282Wccuotasds_36_polizavigenciadesde3, AV282Wccuotasds_36_polizavigenciadesde3, AV282Wccuotasds_36_polizavigenciadesde3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV285Wccuotasds_39_polizavigenciahasta_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV287Wccuotasds_41_planpagodetallevencimiento_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV286Wccuotasds_40_planpagodetallevencimiento3, lV288Wccuotasds_42_tfplanpagodocumentadofolio, AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel, lV290Wccuotasds_44_tfpolizanumero, AV291Wccuotasds_45_tfpolizanumero_sel, lV292Wccuotasds_46_tfcuotasvstotalcuotas, queryFilterInstallmentsVsTotalInstallmentsSel, lV294Wccuotasds_48_tfcontratantenombrecompleto, AV295Wccuotasds_49_tfcontratantenombrecompleto_sel, lV296Wccuotasds_50_tfcontratanterut, AV297Wccuotasds_51_tfcontratanterut_sel, AV298Wccuotasds_52_tfplanpagodetallevencimiento, AV299Wccuotasds_53_tfplanpagodetallevencimiento_to, lV300Wccuotasds_54_tfvigenciapoliza, AV301Wccuotasds_55_tfvigenciapoliza_sel, lV302Wccuotasds_56_tfmonedaplanpagocodigo, AV303Wccuotasds_57_tfmonedaplanpagocodigo_sel, AV304Wccuotasds_58_tfplanpagodetallevalor, AV305Wccuotasds_59_tfplanpagodetallevalor_to, AV306Wccuotasds_60_tfplanpagomonto, AV307Wccuotasds_61_tfplanpagomonto_to, AV308Wccuotasds_62_tffechapago, AV309Wccuotasds_63_tffechapago_to, lV310Wccuotasds_64_tffacturafoliotributario, AV311Wccuotasds_65_tffacturafoliotributario_sel, GXPagingFrom2, GXPagingTo2, GXPagingTo2});
+         pr_default.execute(0, new Object[] {AV142CorredorId, AV249Wccuotasds_3_corredorid1, AV249Wccuotasds_3_corredorid1, AV249Wccuotasds_3_corredorid1, lV250Wccuotasds_4_contratanterut1, lV250Wccuotasds_4_contratanterut1, lV251Wccuotasds_5_polizanumero1, lV251Wccuotasds_5_polizanumero1, lV252Wccuotasds_6_polizaendosonumeros1, lV252Wccuotasds_6_polizaendosonumeros1, lV253Wccuotasds_7_planpagodocumentadofolio1, lV253Wccuotasds_7_planpagodocumentadofolio1, AV254Wccuotasds_8_polizavigenciadesde1, AV255Wccuotasds_9_polizavigenciadesde_to1, AV254Wccuotasds_8_polizavigenciadesde1, AV254Wccuotasds_8_polizavigenciadesde1, AV254Wccuotasds_8_polizavigenciadesde1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV256Wccuotasds_10_polizavigenciahasta1, AV257Wccuotasds_11_polizavigenciahasta_to1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV259Wccuotasds_13_planpagodetallevencimiento_to1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV258Wccuotasds_12_planpagodetallevencimiento1, AV263Wccuotasds_17_corredorid2, AV263Wccuotasds_17_corredorid2, AV263Wccuotasds_17_corredorid2, lV264Wccuotasds_18_contratanterut2, lV264Wccuotasds_18_contratanterut2, lV265Wccuotasds_19_polizanumero2, lV265Wccuotasds_19_polizanumero2, lV266Wccuotasds_20_polizaendosonumeros2, lV266Wccuotasds_20_polizaendosonumeros2, lV267Wccuotasds_21_planpagodocumentadofolio2, lV267Wccuotasds_21_planpagodocumentadofolio2, AV268Wccuotasds_22_polizavigenciadesde2, AV269Wccuotasds_23_polizavigenciadesde_to2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV268Wccuotasds_22_polizavigenciadesde2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV270Wccuotasds_24_polizavigenciahasta2, AV271Wccuotasds_25_polizavigenciahasta_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV273Wccuotasds_27_planpagodetallevencimiento_to2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV272Wccuotasds_26_planpagodetallevencimiento2, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, AV277Wccuotasds_31_corredorid3, lV278Wccuotasds_32_contratanterut3, lV278Wccuotasds_32_contratanterut3, lV279Wccuotasds_33_polizanumero3, lV279Wccuotasds_33_polizanumero3, lV280Wccuotasds_34_polizaendosonumeros3, lV280Wccuotasds_34_polizaendosonumeros3, lV281Wccuotasds_35_planpagodocumentadofolio3, lV281Wccuotasds_35_planpagodocumentadofolio3, AV282Wccuotasds_36_polizavigenciadesde3, AV283Wccuotasds_37_polizavigenciadesde_to3, AV282Wccuotasds_36_polizavigenciadesde3, AV282Wccuotasds_36_polizavigenciadesde3, AV282Wccuotasds_36_polizavigenciadesde3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV284Wccuotasds_38_polizavigenciahasta3, AV285Wccuotasds_39_polizavigenciahasta_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV287Wccuotasds_41_planpagodetallevencimiento_to3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV286Wccuotasds_40_planpagodetallevencimiento3, AV286Wccuotasds_40_planpagodetallevencimiento3, lV288Wccuotasds_42_tfplanpagodocumentadofolio, AV289Wccuotasds_43_tfplanpagodocumentadofolio_sel, lV290Wccuotasds_44_tfpolizanumero, AV291Wccuotasds_45_tfpolizanumero_sel, lV292Wccuotasds_46_tfcuotasvstotalcuotas, AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel, lV294Wccuotasds_48_tfcontratantenombrecompleto, AV295Wccuotasds_49_tfcontratantenombrecompleto_sel, lV296Wccuotasds_50_tfcontratanterut, AV297Wccuotasds_51_tfcontratanterut_sel, AV298Wccuotasds_52_tfplanpagodetallevencimiento, AV299Wccuotasds_53_tfplanpagodetallevencimiento_to, lV300Wccuotasds_54_tfvigenciapoliza, AV301Wccuotasds_55_tfvigenciapoliza_sel, lV302Wccuotasds_56_tfmonedaplanpagocodigo, AV303Wccuotasds_57_tfmonedaplanpagocodigo_sel, AV304Wccuotasds_58_tfplanpagodetallevalor, AV305Wccuotasds_59_tfplanpagodetallevalor_to, AV306Wccuotasds_60_tfplanpagomonto, AV307Wccuotasds_61_tfplanpagomonto_to, AV308Wccuotasds_62_tffechapago, AV309Wccuotasds_63_tffechapago_to, lV310Wccuotasds_64_tffacturafoliotributario, AV311Wccuotasds_65_tffacturafoliotributario_sel, GXPagingFrom2, GXPagingTo2, GXPagingTo2});
          while ( (pr_default.getStatus(0) != 101) )
          {
             A156FacturaFolioTributario = H002A2_A156FacturaFolioTributario[0];
@@ -597,8 +597,8 @@ namespace GeneXus.Programs
          AV288Wccuotasds_42_tfplanpagodocumentadofolio = "";
          AV291Wccuotasds_45_tfpolizanumero_sel = "";
          AV290Wccuotasds_44_tfpolizanumero = "";
-         queryFilterInstallmentsVsTotalInstallmentsSel = "";
-         queryFilterInstallmentsVsTotalInstallments = "";
+         AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel = "";
+         AV292Wccuotasds_46_tfcuotasvstotalcuotas = "";
          AV295Wccuotasds_49_tfcontratantenombrecompleto_sel = "";
          AV294Wccuotasds_48_tfcontratantenombrecompleto = "";
          AV297Wccuotasds_51_tfcontratanterut_sel = "";
@@ -768,8 +768,8 @@ namespace GeneXus.Programs
       private string AV288Wccuotasds_42_tfplanpagodocumentadofolio ;
       private string AV291Wccuotasds_45_tfpolizanumero_sel ;
       private string AV290Wccuotasds_44_tfpolizanumero ;
-      private string queryFilterInstallmentsVsTotalInstallmentsSel ;
-      private string queryFilterInstallmentsVsTotalInstallments ;
+      private string AV293Wccuotasds_47_tfcuotasvstotalcuotas_sel ;
+      private string AV292Wccuotasds_46_tfcuotasvstotalcuotas ;
       private string AV295Wccuotasds_49_tfcontratantenombrecompleto_sel ;
       private string AV294Wccuotasds_48_tfcontratantenombrecompleto ;
       private string AV297Wccuotasds_51_tfcontratanterut_sel ;
